@@ -1,0 +1,46 @@
+using ixvizo.DB;
+using ixvizo.tools;
+using System.Data;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Text;
+
+namespace ixvizo.WebApi.Aa01
+{
+    /// <summary>
+    /// Each method sends one blocking request to the Aa04 routes and returns null on a non-success
+    /// status.
+    /// </summary>
+    public static class Aa04API
+    {
+        /// <summary>
+        /// 管理员密码找回
+        /// </summary>
+        public static DataTable aa04_zhma(string dataJson)
+        {
+            System.Net.Http.ByteArrayContent byteContent = new System.Net.Http.ByteArrayContent(Encoding.UTF8.GetBytes(dataJson));
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/aa01/Aa04/zhma?data={0}", dataJson);
+            var client = new HttpClient();
+            HttpResponseMessage response = client.PostAsync(usrl, byteContent).Result;
+            if (!response.IsSuccessStatusCode)
+                return null;
+            else
+                return JsonDTB.JsonToDataTable(response.Content.ReadAsStringAsync().Result);
+        }
+
+        /// <summary>
+        /// 管理员密码修改
+        /// </summary>
+        public static DataTable aa04_UpdatePassword(string dataJson)
+        {
+            System.Net.Http.ByteArrayContent byteContent = new System.Net.Http.ByteArrayContent(Encoding.UTF8.GetBytes(dataJson));
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/aa01/Aa04/UpdatePassword?data={0}", dataJson);
+            var client = new HttpClient();
+            HttpResponseMessage response = client.PostAsync(usrl, byteContent).Result;
+            if (!response.IsSuccessStatusCode)
+                return null;
+            else
+                return JsonDTB.JsonToDataTable(response.Content.ReadAsStringAsync().Result);
+        }
+    }
+}

@@ -1,0 +1,45 @@
+using ixvizo.DB;
+using ixvizo.tools;
+using ixvizo.WebApi.Login;
+using System.Collections.Generic;
+using System.Data;
+using System.Net;
+using System.Net.Sockets;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Tests
+{
+    /// <summary>Starts the stand-in server once, on a free port, and points the client at it.</summary>
+    static class Stub
+    {
+        static bool started;
+
+        public static void Start()
+        {
+            if (started) return;
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            global::Stub.StubServer.Start(port);
+            Gloable.HOUST = "http://127.0.0.1:" + port;
+            started = true;
+        }
+
+        public static string Json(Dictionary<string, object> values)
+        {
+            return JsonDTB.SerializeDictionaryToJsonString(values);
+        }
+
+        /// <summary>Logs the seeded agent in the way the login window does, filling UserLogin.</summary>
+        public static void LoginAgent()
+        {
+            Start();
+            DataTable dt = LoginAPIcs.Login(Json(new Dictionary<string, object> { { "AAA002", "13800000001" }, { "AAA003", "123456" } }));
+            foreach (string k in new[] { "AAA001", "AAA002", "AAA004", "AAA007", "AAA010" })
+                typeof(UserLogin).GetField(k).SetValue(null, dt.Rows[0][k].ToString());
+        }
+    }
+}
