@@ -48,6 +48,7 @@ namespace ixvizo.From.Login
             this.but_quit.TabIndex = 17;
             this.but_quit.Text = "关闭";
             this.but_quit.UseVisualStyleBackColor = true;
+            this.but_quit.Click += new System.EventHandler(this.but_quit_Click);
             // 
             // AAA003
             // 

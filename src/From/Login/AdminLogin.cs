@@ -100,6 +100,12 @@ namespace ixvizo.From.Login
         }
 
 
+        // Gestion du bouton de fermeture
+        private void but_quit_Click(object sender, EventArgs e) // Gère l'événement de clic sur le bouton de fermeture
+        {
+            this.Close(); // Ferme la fenêtre de connexion, ce qui ferme l'application
+        }
+
         // Gestion du bouton de récupération du mot de passe
         private void but_mazh_Click(object sender, EventArgs e) // Gère l'événement de clic sur le bouton de récupération du mot de passe
         {
