@@ -31,6 +31,7 @@ namespace ixvizo.from
             this.label1.Text = "欢迎[" + DB.UserLogin.AAA004 + "]登录哈得令系统" + DB.Gloable.environment;
             // Maximizing here overrides the designer's fixed 1088x484 client size at startup.
             this.WindowState = FormWindowState.Maximized;
+            this.timer1.Start();
         }
 
         /// <summary>
