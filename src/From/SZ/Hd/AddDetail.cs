@@ -1,8 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlClient;
+using ixvizo.DB;
 using ixvizo.tools;
+using ixvizo.WebApi.Ab01;
 
 namespace ixvizo.From.SZ.Hd
 {
@@ -76,13 +80,22 @@ namespace ixvizo.From.SZ.Hd
                 }
 
             }
+            DataTable dt = Ab04API.ab04_InsertAndUpdate(JsonDTB.SerializeDictionaryToJsonString(new Dictionary<string, string>
+            {
+                { "AAA001", UserLogin.AAA001 }, { "AAB302", AAB302.Text }, { "AAB402", AAB402.Text }, { "AAB403", AAB403.Text },
+                { "AAB404", AAB404.Text }, { "AAB405", AAB405.Text }, { "AAB406", AAB406.Checked ? "1" : "0" }
+            }));
             AAB403.Text = "";
             AAB404.Text = "";
             AAB405.Text = "0";
 
-            MessageBox.Show("保存成功！");
+            MessageBox.Show(dt.Rows[0]["message"].ToString());
         }
-        private void Ab04_Query() { }
+        private void Ab04_Query()
+        {
+            Ab04DataGrid.AutoGenerateColumns = false;
+            Ab04DataGrid.DataSource = Ab04API.ab04_Query(JsonDTB.SerializeDictionaryToJsonString(new Dictionary<string, string> { { "AAA001", UserLogin.AAA001 }, { "AAB302", AAB302.Text } }));
+        }
         private void AddDetail_Load(object sender, EventArgs e)
         {
             setAAB405ReadOnly();

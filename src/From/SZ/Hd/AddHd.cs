@@ -1,6 +1,10 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
 using System.Windows.Forms;
+using ixvizo.DB;
 using ixvizo.tools;
+using ixvizo.WebApi.Ab01;
 using System.Data.SqlClient;
 
 namespace ixvizo.From.SZ.Hd
@@ -37,6 +41,15 @@ namespace ixvizo.From.SZ.Hd
                 return;
 
             }
+            DataTable dt = Ab03API.ab03_Insert(JsonDTB.SerializeDictionaryToJsonString(new Dictionary<string, string>
+            {
+                { "AAA001", UserLogin.AAA001 }, { "AAB302", AAB302.Text }, { "AAB303", AAB303.Text },
+                { "AAB304", AAB304.Text }, { "AAB305", AAB305.Text }, { "AAB306", AAB306.Text }
+            }));
+            outerr = dt.Rows[0]["codes"].ToString();
+            outstring = dt.Rows[0]["message"].ToString();
+            // Kept before the boxes are cleared, for the levels of the activity just saved.
+            string[] hd = { AAB302.Text, AAB303.Text, AAB304.Text };
             // Success is only when outerr equals "NOERROR"; outstring is shown either way, and the
             // inputs are cleared only on success.
             if (outerr == "NOERROR")
@@ -46,6 +59,7 @@ namespace ixvizo.From.SZ.Hd
                 AAB303.Text = "";
                 AAB304.Text = "" ;
                 Ab03_getAACAAB302();
+                new AddDetail(hd[0], hd[1], hd[2]) { StartPosition = FormStartPosition.CenterScreen }.ShowDialog();
             }
             else
             {
@@ -53,7 +67,11 @@ namespace ixvizo.From.SZ.Hd
             }
         }
 
-        private void Ab03_getAACAAB302() { }
+        private void Ab03_getAACAAB302()
+        {
+            DataTable dt = Ab03API.ab03_getAAB302(JsonDTB.SerializeDictionaryToJsonString(new Dictionary<string, string> { { "AAA001", UserLogin.AAA001 } }));
+            AAB302.Text = dt.Rows[0]["AAB302"].ToString();
+        }
 
         private void AddHd_Load(object sender, EventArgs e)
         {
