@@ -221,6 +221,7 @@ namespace ixvizo.From.Report.Day
             // 
             // print
             // 
+            this.print.DocumentName = "日报表";
             this.print.BeginPrint += new System.Drawing.Printing.PrintEventHandler(this.print_BeginPrint);
             this.print.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.print_PrintPage);
             // 
