@@ -313,6 +313,7 @@ namespace ixvizo.From.Agent.JXC.Waybill
             this.ls.TabStop = true;
             this.ls.Text = "历史价格";
             this.ls.UseVisualStyleBackColor = true;
+            this.ls.CheckedChanged += new System.EventHandler(this.ls_CheckedChanged);
             // 
             // AAB008
             // 
@@ -350,6 +351,7 @@ namespace ixvizo.From.Agent.JXC.Waybill
             this.bz.TabStop = true;
             this.bz.Text = "系统标准价格";
             this.bz.UseVisualStyleBackColor = true;
+            this.bz.CheckedChanged += new System.EventHandler(this.bz_CheckedChanged);
             // 
             // but_NewPeoduct
             // 

@@ -373,6 +373,15 @@ namespace ixvizo.From.Agent.JXC.Waybill
             Ab01_GridView.AutoGenerateColumns = false;
             Ab01_GridView.DataSource = Ab01_QueryByAAB003(Q_AAB003.Text);
         }
+        private void bz_CheckedChanged(object sender, EventArgs e)
+        {
+            in_bzls = 1;
+        }
+
+        private void ls_CheckedChanged(object sender, EventArgs e)
+        {
+            in_bzls = 2;
+        }
         /* 打印 */
         private void but_pring_Click(object sender, EventArgs e)
         {
