@@ -1,4 +1,3 @@
-using Microsoft.Reporting.WinForms;
 using Newtonsoft.Json;
 using ixvizo.DB;
 using ixvizo.tools;
@@ -95,6 +94,7 @@ namespace ixvizo.From.Rkd
             AAF410.Text = AF04.Rows[0]["AAF410"].ToString();
             AAF412.Text = AF04.Rows[0]["AAF412"].ToString();
             AAF414.Text = AF04.Rows[0]["AAF414"].ToString();
+            AAF421.Text = AF04.Rows[0]["AAF421"].ToString();
 
             Ac02_ComboBox.SelectedText= AF04.Rows[0]["AAF404"].ToString();
             

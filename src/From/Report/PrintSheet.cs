@@ -1,0 +1,48 @@
+using System.Data;
+using System.Drawing;
+using System.Drawing.Printing;
+
+namespace ixvizo.From.Report
+{
+    /// <summary>
+    /// Draws a document on print pages: the title, the header fields two to a line (first page
+    /// only), then the lines as a table, continued on further pages.
+    /// </summary>
+    static class PrintSheet
+    {
+        /// <summary>Draws lines from row 'from' on; returns the first row not yet drawn.</summary>
+        public static int Draw(PrintPageEventArgs e, string title, DataTable head, string[] headColumns, string[] headLabels,
+            DataTable lines, string[] lineColumns, string[] lineLabels, int from)
+        {
+            Graphics g = e.Graphics;
+            Rectangle m = e.MarginBounds;
+            using (Font big = new Font("SimSun", 16, FontStyle.Bold))
+            using (Font font = new Font("SimSun", 9))
+            using (StringFormat cell = new StringFormat(StringFormatFlags.NoWrap) { Trimming = StringTrimming.EllipsisCharacter })
+            {
+                float y = m.Top, h = font.GetHeight(g) + 6, w = (float)m.Width / lineColumns.Length;
+                g.DrawString(title, big, Brushes.Black, m.Left + (m.Width - g.MeasureString(title, big).Width) / 2, y);
+                y += big.GetHeight(g) + 10;
+                if (from == 0 && head != null && head.Rows.Count > 0)
+                {
+                    for (int i = 0; i < headColumns.Length; i++)
+                    {
+                        g.DrawString(headLabels[i] + "：" + head.Rows[0][headColumns[i]], font, Brushes.Black, m.Left + (i % 2) * m.Width / 2, y);
+                        if (i % 2 == 1 || i == headColumns.Length - 1) y += h;
+                    }
+                    y += 6;
+                }
+                for (int c = 0; c < lineColumns.Length; c++)
+                    g.DrawString(lineLabels[c], font, Brushes.Black, new RectangleF(m.Left + c * w, y, w, h), cell);
+                y += h;
+                g.DrawLine(Pens.Black, m.Left, y - 3, m.Right, y - 3);
+                int count = lines == null ? 0 : lines.Rows.Count;
+                for (; from < count && y + h <= m.Bottom; from++, y += h)
+                    for (int c = 0; c < lineColumns.Length; c++)
+                        g.DrawString(lines.Rows[from][lineColumns[c]].ToString(), font, Brushes.Black, new RectangleF(m.Left + c * w, y, w, h), cell);
+                e.HasMorePages = from < count;
+                return from;
+            }
+        }
+    }
+}
