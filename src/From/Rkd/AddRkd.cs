@@ -51,7 +51,7 @@ namespace ixvizo.From.Rkd
             Ab01_GridView.DataSource = Ab01_QueryByAAB003("");
             // Starts the note date at the current time for a new note. loadRkd overwrites it when
             // an existing note is reopened.
-            AAF408.Text = DateTime.Now.ToString();
+            AAF408.Value = DateTime.Now;
             CopyLoadData();
 
 

@@ -196,7 +196,7 @@ namespace ixvizo.From.Rkd
             setAllEnabled();
             // The default range is one month back up to today.
             begin_AAF408.Value = DateTime.Now.AddMonths(-1);
-            end_AAF408.Text = DateTime.Now.ToString();
+            end_AAF408.Value = DateTime.Now;
         }
         #endregion
         #region  打印

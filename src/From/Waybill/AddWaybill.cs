@@ -54,7 +54,7 @@ namespace ixvizo.From.Waybill
             Ab01_GridView.DataSource = Ab01_QueryByAAB003("");	//初始化产品信息列表
 
 
-            AAF008.Text = DateTime.Now.ToString();
+            AAF008.Value = DateTime.Now;
 
             // Copying runs last so the customer and shipper lists are already bound when their
             // text is set.

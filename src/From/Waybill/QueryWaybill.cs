@@ -296,7 +296,7 @@ namespace ixvizo.From.Waybill
 			// May the start becomes the 28th of February, because AddMonths clamps to the last
 			// valid day.
 			this.begin_AAF008.Value = DateTime.Now.AddMonths(-3);
-			this.end_AAF008.Text = DateTime.Now.ToString();
+			this.end_AAF008.Value = DateTime.Now;
 			this.Ad04_GetZt();
 		}
 		private void checkBox_ycx_CheckedChanged(object sender, EventArgs e)

@@ -67,7 +67,7 @@ namespace ixvizo.From.JXC.Kcpd
             this.Ab02_GridView.DataSource = this.Ab02_QueryByAAB203(null);
             // The date box is set to the current time when the form loads. Its custom format makes
             // the Text that is saved read as yyyy-MM-dd.
-            this.AAF502.Text = DateTime.Now.ToString();
+            this.AAF502.Value = DateTime.Now;
         }
         private DataTable Ab02_QueryByAAB203(string AAB203)
         {

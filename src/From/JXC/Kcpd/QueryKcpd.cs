@@ -227,7 +227,7 @@ namespace ixvizo.From.JXC.Kcpd
             begin_AAF502.Value = DateTime.Now.AddMonths(-1);
             // Assigning the full date-time string sets the picker value; only the date part shows
             // because of the custom format.
-            end_AAF502.Text = DateTime.Now.ToString();
+            end_AAF502.Value = DateTime.Now;
         }
         /// <summary>
         /// 修改盘库单

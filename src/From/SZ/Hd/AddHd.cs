@@ -77,7 +77,7 @@ namespace ixvizo.From.SZ.Hd
         {
             // The end date defaults to twelve months from now and the start date to now.
             AAB306.Value = System.DateTime.Now.AddMonths(12);
-            AAB305.Text = System.DateTime.Now.ToString();
+            AAB305.Value = System.DateTime.Now;
             Ab03_getAACAAB302();
         }
 

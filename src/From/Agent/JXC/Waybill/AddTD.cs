@@ -49,7 +49,7 @@ namespace ixvizo.From.Agent.JXC.Waybill
 
              Ab01_GridView.DataSource = Ab01_QueryByAAB003("");
             //默认时间加载
-            AAF008.Text = DateTime.Now.ToString();
+            AAF008.Value = DateTime.Now;
             //复制
             CopyLoadData();
         }
