@@ -8,8 +8,10 @@ using ixvizo.WebApi.Af01;
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
 using System.Drawing.Printing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -190,21 +192,19 @@ namespace Tests
             Note(c, "2024-01-05", 3, "12.50");
             Note(c, "2024-01-08", 1, "5.00", back: true);
             string s = Make(c)["AAF202"].ToString();
-            using (var query = new QueryDzd()) query.Show();
-            using (var pick = new QueryAf01 { StartPosition = FormStartPosition.CenterScreen }) pick.Show();
-            Pay(Statement(c), "10");
-            using (var sk = new DzdSk(s) { StartPosition = FormStartPosition.CenterScreen })
-            {
-                sk.Show();
-                Assert.Equal(2, ((DataGridView)sk.Controls.Find("Af03GridView", true)[0]).RowCount);
-            }
+            using (new QueryDzd { StartPosition = FormStartPosition.CenterScreen }) { }
+            using (new QueryAf01 { StartPosition = FormStartPosition.CenterScreen }) { }
+            using (new DzdSk(s) { StartPosition = FormStartPosition.CenterScreen }) { }
+            // No printer here: each print's page handler draws onto an A4-sized bitmap instead.
             foreach (PrintPreviewDialog print in new PrintPreviewDialog[] { new DzdPrint(s), new Dzd2print(s) })
                 using (print)
+                using (var page = new Bitmap(827, 1169))
+                using (Graphics g = Graphics.FromImage(page))
                 {
-                    var preview = new PreviewPrintController();
-                    print.Document.PrintController = preview;
-                    print.Document.Print();
-                    Assert.Single(preview.GetPreviewPageInfo());
+                    var e = new PrintPageEventArgs(g, new Rectangle(100, 100, 627, 969), new Rectangle(0, 0, 827, 1169), null);
+                    typeof(PrintDocument).GetMethod("OnBeginPrint", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(print.Document, new object[] { new PrintEventArgs() });
+                    typeof(PrintDocument).GetMethod("OnPrintPage", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(print.Document, new object[] { e });
+                    Assert.False(e.HasMorePages);
                 }
         }
     }

@@ -22,7 +22,7 @@ namespace ixvizo.From.Report.Dzd
         private int v_row;
         private static readonly string[] Columns = { "AAF003", "AAF008", "AAF022", "AAD002", "AAD003", "AAD004", "AAD005", "AAD006", "AAD007", "AAD008", "AAD009" };
         private static readonly string[] Headers = { "送货单号", "送货日期", "类型", "商品编号", "商品名称", "规格", "单位", "数量", "单价", "金额", "备注" };
-        private static readonly float[] Widths = { 70, 70, 35, 55, 110, 60, 35, 40, 50, 60, 42 };
+        private static readonly float[] Widths = { 90, 72, 32, 55, 100, 50, 32, 36, 50, 60, 50 };
 
         public DzdPrint(string AAF202)
         {
