@@ -10,85 +10,74 @@ using ixvizo.WebApi.Af01;
 
 namespace ixvizo.From.Report.Dzd
 {
-    /// <summary>
-    /// 打印对账单: the statement's header and totals, then one line per note on it.
-    /// </summary>
+    //打印对账单:af02表头,对账单上每张单一行(af01)
     public partial class Dzd2print : PrintPreviewDialog
     {
         private DataTable Af02DT;
         private DataTable Af01DT;
-        /// <summary>The next line to print; pages continue from it.</summary>
-        private int v_row;
-        private static readonly string[] Columns = { "AAF003", "AAF008", "AAF022", "AAF013", "AAF010" };
-        private static readonly string[] Headers = { "送货单号", "送货日期", "类型", "总金额", "制单人" };
-        private static readonly float[] Widths = { 140, 120, 80, 137, 150 };
-
+        private int line;
         public Dzd2print(string AAF202)
         {
             InitializeComponent();
             string json = JsonDTB.SerializeDictionaryToJsonString(new Dictionary<string, string> {
-                {"AAA001", UserLogin.AAA001},
-                {"AAF202", AAF202}
+                { "AAA001", UserLogin.AAA001 },
+                { "AAF202", AAF202 },
             });
             Af02DT = Af02API.af02_QueryByAAF202(json);
             Af01DT = Af01API.af01_QueryByAAF202(json);
         }
 
-        private static string V(DataTable dt, int row, string column)
+        //表头字段,没有时为空
+        private string Field(string key)
         {
-            return dt == null || row >= dt.Rows.Count || !dt.Columns.Contains(column) ? "" : dt.Rows[row][column].ToString();
+            if (Af02DT == null || Af02DT.Rows.Count == 0 || !Af02DT.Columns.Contains(key)) return "";
+            return Af02DT.Rows[0][key].ToString();
         }
 
         private void print_BeginPrint(object sender, PrintEventArgs e)
         {
-            v_row = 0;
+            line = 0;
         }
 
         private void print_PrintPage(object sender, PrintPageEventArgs e)
         {
+            Font font = new Font("宋体", 9F);
+            Font title = new Font("宋体", 16F, FontStyle.Bold);
             Graphics g = e.Graphics;
-            using (Font title = new Font("宋体", 14, FontStyle.Bold))
-            using (Font font = new Font("宋体", 9))
+            float x = e.MarginBounds.Left, y = e.MarginBounds.Top, h = font.GetHeight(g) + 4;
+            g.DrawString("对账单", title, Brushes.Black, x, y);
+            y += title.GetHeight(g) + 8;
+            string[,] head = {
+                { "对账编号：" + Field("AAF202"), "对账日期：" + Field("AAF203"), "状态：" + Field("AAF211") },
+                { "客户编号：" + Field("AAF206"), "客户名称：" + Field("AAF207"), "送货日期：" + Field("AAF204") + "至" + Field("AAF205") },
+                { "对账总金额：" + Field("AAF208"), "退货金额：" + Field("AAF214"), "优惠金额：" + Field("AAF213") },
+                { "已收金额：" + Field("AAF210"), "待收金额：" + Field("AAF209"), "操作时间：" + Field("AAF212") } };
+            for (int r = 0; r < head.GetLength(0); r++, y += h)
+                for (int c = 0; c < 3; c++)
+                    g.DrawString(head[r, c], font, Brushes.Black, x + c * e.MarginBounds.Width / 3, y);
+            y += 8;
+            string[] keys = { "AAF003", "AAF008", "AAF022", "AAF013", "AAF010" };
+            string[] names = { "送货单号", "送货日期", "类型", "总金额", "制单人" };
+            float[] widths = { 0.22F, 0.18F, 0.12F, 0.2F, 0.28F };
+            DrawRow(g, font, names, widths, x, y, e.MarginBounds.Width);
+            y += h;
+            g.DrawLine(Pens.Black, x, y - 2, e.MarginBounds.Right, y - 2);
+            int count = Af01DT == null || !Af01DT.Columns.Contains("AAF003") ? 0 : Af01DT.Rows.Count;
+            for (; line < count && y + h <= e.MarginBounds.Bottom; line++, y += h)
             {
-                float left = e.MarginBounds.Left, y = e.MarginBounds.Top, h = font.GetHeight(g) + 4;
-                float scale = e.MarginBounds.Width / 627f;
-                if (v_row == 0)
-                {
-                    g.DrawString("对账单", title, Brushes.Black, left + e.MarginBounds.Width / 2 - 30, y);
-                    y += title.GetHeight(g) + 10;
-                    string[] lines = {
-                        "对账编号：" + V(Af02DT, 0, "AAF202") + "    对账日期：" + V(Af02DT, 0, "AAF203") + "    状态：" + V(Af02DT, 0, "AAF211"),
-                        "客户编号：" + V(Af02DT, 0, "AAF206") + "    客户名称：" + V(Af02DT, 0, "AAF207"),
-                        "送货日期：" + V(Af02DT, 0, "AAF204") + " 至 " + V(Af02DT, 0, "AAF205"),
-                        "对账总金额：" + V(Af02DT, 0, "AAF208") + "    退货金额：" + V(Af02DT, 0, "AAF214") + "    优惠金额：" + V(Af02DT, 0, "AAF213")
-                            + "    已收金额：" + V(Af02DT, 0, "AAF210") + "    待收金额：" + V(Af02DT, 0, "AAF209")
-                    };
-                    foreach (string line in lines)
-                    {
-                        g.DrawString(line, font, Brushes.Black, left, y);
-                        y += h;
-                    }
-                    y += 6;
-                }
-                float x = left;
-                for (int c = 0; c < Headers.Length; c++)
-                {
-                    g.DrawString(Headers[c], font, Brushes.Black, new RectangleF(x, y, Widths[c] * scale, h));
-                    x += Widths[c] * scale;
-                }
-                y += h;
-                g.DrawLine(Pens.Black, left, y - 2, e.MarginBounds.Right, y - 2);
-                int count = Af01DT == null ? 0 : Af01DT.Rows.Count;
-                for (; v_row < count && y + h <= e.MarginBounds.Bottom; v_row++, y += h)
-                {
-                    x = left;
-                    for (int c = 0; c < Columns.Length; c++)
-                    {
-                        g.DrawString(V(Af01DT, v_row, Columns[c]), font, Brushes.Black, new RectangleF(x, y, Widths[c] * scale, h));
-                        x += Widths[c] * scale;
-                    }
-                }
-                e.HasMorePages = v_row < count;
+                string[] cells = new string[keys.Length];
+                for (int c = 0; c < keys.Length; c++) cells[c] = Af01DT.Rows[line][keys[c]].ToString();
+                DrawRow(g, font, cells, widths, x, y, e.MarginBounds.Width);
+            }
+            e.HasMorePages = line < count;
+        }
+
+        private static void DrawRow(Graphics g, Font font, string[] cells, float[] widths, float x, float y, float width)
+        {
+            for (int c = 0; c < cells.Length; c++)
+            {
+                g.DrawString(cells[c], font, Brushes.Black, new RectangleF(x, y, widths[c] * width, font.GetHeight(g) + 2));
+                x += widths[c] * width;
             }
         }
     }

@@ -33,12 +33,13 @@ namespace ixvizo.From.Report.Dzd
             // 
             // print
             // 
+            this.print.DocumentName = "对账单明细";
             this.print.BeginPrint += new System.Drawing.Printing.PrintEventHandler(this.print_BeginPrint);
             this.print.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.print_PrintPage);
             // 
             // DzdPrint
             // 
-            this.ClientSize = new System.Drawing.Size(900, 700);
+            this.ClientSize = new System.Drawing.Size(800, 600);
             this.Document = this.print;
             this.Name = "DzdPrint";
             this.Text = "打印对账单明细";
