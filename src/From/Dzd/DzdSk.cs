@@ -27,7 +27,7 @@ namespace ixvizo.From.Dzd
             Af03_QueryByAAF202();
             // Defaults the discount to zero so a save without a discount still sends a number.
             in_AAF307.Text = (0).ToString();
-            in_AAF304.Text = DateTime.Now.ToString();
+            in_AAF304.Value = DateTime.Now;
         }
         #region Af03_QueryByAAF202-根据AAF202查询
         /// <summary>

@@ -30,7 +30,7 @@ namespace ixvizo.From.Dzd
             // Starts with no customer chosen, so AAF002 stays empty until a choice is committed,
             // and the generate button refuses to run until then.
             Ac01_ComboBox.SelectedIndex = -1;
-            end_AAF008.Text = DateTime.Now.ToString();
+            end_AAF008.Value = DateTime.Now;
         }
 
         private DataTable likeAc01(string AAC003)

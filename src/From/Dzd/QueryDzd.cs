@@ -190,7 +190,7 @@ namespace ixvizo.From.Dzd
             // The default range runs from one month back to today. For example, on the 15th of
             // March it covers the 15th of February to the 15th of March.
             begin_AAF203.Value = DateTime.Now.AddMonths(-1);
-            end_AAF203.Text = DateTime.Now.ToString();
+            end_AAF203.Value = DateTime.Now;
         }
 
         private void but_printDzd2_Click(object sender, EventArgs e)
