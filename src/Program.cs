@@ -16,7 +16,7 @@ namespace ixvizo
             DB.Gloable.HOUST = ConfigurationManager.AppSettings["HOUST"] ?? "http://127.0.0.1:8077";
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new From.Login.AdminLogin(""));
+            Application.Run(new From.Login.UserLogin());
         }
     }
 }
