@@ -6,7 +6,8 @@ namespace ixvizo.From.Report
 {
     /// <summary>
     /// Draws a document on print pages: the title, the header fields two to a line (first page
-    /// only), then the lines as a table, continued on further pages.
+    /// only), then the lines as a table, continued on further pages. A header or lines that the
+    /// server answered with an error row (no such columns) print empty.
     /// </summary>
     static class PrintSheet
     {
@@ -27,7 +28,7 @@ namespace ixvizo.From.Report
                 {
                     for (int i = 0; i < headColumns.Length; i++)
                     {
-                        g.DrawString(headLabels[i] + "：" + head.Rows[0][headColumns[i]], font, Brushes.Black, m.Left + (i % 2) * m.Width / 2, y);
+                        g.DrawString(headLabels[i] + "：" + (head.Columns.Contains(headColumns[i]) ? head.Rows[0][headColumns[i]] : ""), font, Brushes.Black, m.Left + (i % 2) * m.Width / 2, y);
                         if (i % 2 == 1 || i == headColumns.Length - 1) y += h;
                     }
                     y += 6;
@@ -36,7 +37,7 @@ namespace ixvizo.From.Report
                     g.DrawString(lineLabels[c], font, Brushes.Black, new RectangleF(m.Left + c * w, y, w, h), cell);
                 y += h;
                 g.DrawLine(Pens.Black, m.Left, y - 3, m.Right, y - 3);
-                int count = lines == null ? 0 : lines.Rows.Count;
+                int count = lines == null || !lines.Columns.Contains(lineColumns[0]) ? 0 : lines.Rows.Count;
                 for (; from < count && y + h <= m.Bottom; from++, y += h)
                     for (int c = 0; c < lineColumns.Length; c++)
                         g.DrawString(lines.Rows[from][lineColumns[c]].ToString(), font, Brushes.Black, new RectangleF(m.Left + c * w, y, w, h), cell);
