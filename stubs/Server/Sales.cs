@@ -119,13 +119,14 @@ namespace Stub
             return Db.Ok("撤销成功！");
         }
 
-        /// <summary>Settles one note that is on no statement: 未对账 becomes 已结算.</summary>
+        /// <summary>Settles one note that is on no statement: 未对账 becomes 已结算, with the payment kept.</summary>
         [Route("/winfrom/af01/Af01/af01_Js")]
         static IEnumerable<Row> Js(Req q)
         {
             Row n = Note(q);
             if (n == null) return Db.Err("单号不存在！");
             if (!string.IsNullOrEmpty(n.Get("AAF202")) || n.Get("AAF015") != "未对账") return Db.Err("此单" + n.Get("AAF015") + "，不能结算！");
+            foreach (string k in new[] { "AAF302", "AAF303", "AAF304", "AAF306" }) n[k] = q.S(k);
             n["AAF015"] = "已结算";
             return Db.Ok("结算成功！");
         }
