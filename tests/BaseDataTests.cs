@@ -21,15 +21,13 @@ namespace Tests
         /// <summary>A call as the screens make it: the account first, then key/value pairs.</summary>
         static DataTable Read(Func<string, DataTable> api, params string[] kv)
         {
-            var d = new Dictionary<string, object> { { "AAA001", UserLogin.AAA001 } };
-            for (int i = 0; i < kv.Length; i += 2) d[kv[i]] = kv[i + 1];
-            return api(Stub.Json(d));
+            return api(Stub.Json(Stub.Ask(kv)));
         }
 
         static DataTable Write(Func<string, DataTable> api, params string[] kv)
         {
-            var d = new Dictionary<string, object> { { "AAA001", UserLogin.AAA001 }, { "check", UserLogin.getCheck() } };
-            for (int i = 0; i < kv.Length; i += 2) d[kv[i]] = kv[i + 1];
+            var d = Stub.Ask(kv);
+            d["check"] = UserLogin.getCheck();
             return api(Stub.Json(d));
         }
 

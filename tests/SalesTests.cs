@@ -26,26 +26,19 @@ namespace Tests
 
         static string Unique() { return Guid.NewGuid().ToString("N").Substring(0, 10); }
 
-        static Dictionary<string, object> Ask(params object[] pairs)
-        {
-            var d = new Dictionary<string, object> { { "AAA001", UserLogin.AAA001 } };
-            for (int i = 0; i < pairs.Length; i += 2) d[(string)pairs[i]] = pairs[i + 1];
-            return d;
-        }
-
-        static DataTable Row1(Func<string, DataTable> call, params object[] pairs) { return call(Stub.Json(Ask(pairs))); }
+        static DataTable Row1(Func<string, DataTable> call, params object[] pairs) { return call(Stub.Json(Stub.Ask(pairs))); }
 
         static string Customer()
         {
             string number = "C" + Unique();
-            Ac01API.ac01_Insert(Stub.Json(Ask("AAC002", number, "AAC003", "客户" + number, "AAC004", "地址", "AAC005", "联系人" + number, "AAC006", "13700000000")));
+            Ac01API.ac01_Insert(Stub.Json(Stub.Ask("AAC002", number, "AAC003", "客户" + number, "AAC004", "地址", "AAC005", "联系人" + number, "AAC006", "13700000000")));
             return number;
         }
 
         static string Product(string price = "10.00")
         {
             string number = "P" + Unique();
-            Ab01API.ab01_Insert(Stub.Json(Ask("AAB002", number, "AAB003", "商品" + number, "AAB004", "500g", "AAB005", "袋", "AAB007", price, "AAB008", "", "AAB009", "", "AAB209", "A1")));
+            Ab01API.ab01_Insert(Stub.Json(Stub.Ask("AAB002", number, "AAB003", "商品" + number, "AAB004", "500g", "AAB005", "袋", "AAB007", price, "AAB008", "", "AAB009", "", "AAB209", "A1")));
             return number;
         }
 
@@ -55,12 +48,12 @@ namespace Tests
         static DataTable Save(bool td, string customer, string date, string number, params string[] lines)
         {
             string maker = "制单" + Unique();
-            Ae01API.ae01_Insert(Stub.Json(Ask("AAE004", maker, "AAE006", "")));
+            Ae01API.ae01_Insert(Stub.Json(Stub.Ask("AAE004", maker, "AAE006", "")));
             var ad01 = new List<Dictionary<string, string>>();
             for (int i = 0; i < lines.Length; i += 3)
                 ad01.Add(new Dictionary<string, string> { { "AAA001", UserLogin.AAA001 }, { "AAF003", number }, { "AAD002", lines[i] }, { "AAD003", "商品" + lines[i] },
                     { "AAD004", "500g" }, { "AAD005", "袋" }, { "AAD006", lines[i + 1] }, { "AAD007", lines[i + 2] }, { "AAD008", "0" }, { "AAD009", "" }, { "AAD010", null }, { "AAD011", null }, { "AAD012", "A1" } });
-            string json = Stub.Json(Ask("AAF002", customer, "AAF003", number, "AAF004", "客户" + customer, "AAF005", "地址", "AAF006", "联系人" + customer, "AAF007", "13700000000",
+            string json = Stub.Json(Stub.Ask("AAF002", customer, "AAF003", number, "AAF004", "客户" + customer, "AAF005", "地址", "AAF006", "联系人" + customer, "AAF007", "13700000000",
                 "AAF008", date, "AAF009", UserLogin.AAA004, "AAF010", maker, "AAF014", "3001", "check", UserLogin.getCheck(), "ad01", ad01));
             return td ? Af01API.Af01_InsertTD(json) : Af01API.af01_Insert(json);
         }

@@ -19,14 +19,7 @@ namespace Tests
     {
         public SetupTests() { Stub.LoginAgent(); }
 
-        static Dictionary<string, object> Mine(params object[] pairs)
-        {
-            var d = new Dictionary<string, object> { { "AAA001", UserLogin.AAA001 } };
-            for (int i = 0; i < pairs.Length; i += 2) d[(string)pairs[i]] = pairs[i + 1];
-            return d;
-        }
-
-        static string J(params object[] pairs) { return Stub.Json(Mine(pairs)); }
+        static string J(params object[] pairs) { return Stub.Json(Stub.Ask(pairs)); }
 
         static DataTable SaveSwitches(string stock, string check)
         {
@@ -133,20 +126,16 @@ namespace Tests
             Assert.Equal("订单|30.00|已撤销", notes[cancelled]);
         }
 
-        static void Opens(Func<Form> make)
-        {
-            using (Form form = make()) Assert.NotNull(form);
-        }
 
         [Fact]
         public void SetupScreensOpen()
         {
-            Opens(() => new ixvizo.From.SZ.Gnsz.Gnsz());
-            Opens(() => new ixvizo.From.SZ.Hd.AddHd());
-            Opens(() => new ixvizo.From.SZ.Hd.AddDetail("1", "x", "3"));
-            Opens(() => new ixvizo.From.Agent.SZ.UpdatePassword.UpdatePassword());
-            Opens(() => new ixvizo.From.Agent.SZ.Czjl.QueryCzjl());
-            Opens(() => new ixvizo.From.Report.Day.DayPrint());
+            Stub.Opens(() => new ixvizo.From.SZ.Gnsz.Gnsz());
+            Stub.Opens(() => new ixvizo.From.SZ.Hd.AddHd());
+            Stub.Opens(() => new ixvizo.From.SZ.Hd.AddDetail("1", "x", "3"));
+            Stub.Opens(() => new ixvizo.From.Agent.SZ.UpdatePassword.UpdatePassword());
+            Stub.Opens(() => new ixvizo.From.Agent.SZ.Czjl.QueryCzjl());
+            Stub.Opens(() => new ixvizo.From.Report.Day.DayPrint());
         }
     }
 }

@@ -26,8 +26,7 @@ namespace Tests
 
         static string Json(bool check, params string[] kv)
         {
-            var d = new Dictionary<string, object> { { "AAA001", UserLogin.AAA001 } };
-            for (int i = 0; i < kv.Length; i += 2) d[kv[i]] = kv[i + 1];
+            var d = Stub.Ask(kv);
             if (check) d["check"] = UserLogin.getCheck();
             return Stub.Json(d);
         }

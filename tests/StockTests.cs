@@ -22,14 +22,8 @@ namespace Tests
 
         static string Unique() { return Guid.NewGuid().ToString("N").Substring(0, 8); }
         static string Today() { return DateTime.Now.ToString("yyyy-MM-dd"); }
-        static Dictionary<string, object> Q(params object[] kv)
-        {
-            var d = new Dictionary<string, object> { { "AAA001", UserLogin.AAA001 } };
-            for (int i = 0; i < kv.Length; i += 2) d[(string)kv[i]] = kv[i + 1];
-            return d;
-        }
-        static string J(params object[] kv) { return Stub.Json(Q(kv)); }
-        static string W(params object[] kv) { var d = Q(kv); d["check"] = UserLogin.getCheck(); return Stub.Json(d); }
+        static string J(params object[] kv) { return Stub.Json(Stub.Ask(kv)); }
+        static string W(params object[] kv) { var d = Stub.Ask(kv); d["check"] = UserLogin.getCheck(); return Stub.Json(d); }
 
         /// <summary>A new supplier's code.</summary>
         static string Supplier()
@@ -197,21 +191,17 @@ namespace Tests
             }
         }
 
-        static void Opens(Func<Form> make)
-        {
-            using (Form form = make()) Assert.NotNull(form);
-        }
 
         [Fact]
         public void StockScreensOpenAndPrintsDraw()
         {
-            Opens(() => new ixvizo.From.Rkd.QueryRkd());
-            Opens(() => new ixvizo.From.Rkd.AddRkd(""));
-            Opens(() => new ixvizo.From.Agent.JXC.Rkd.RkdJS("1", "0.00", "", "", ""));
-            Opens(() => new ixvizo.From.JXC.Kcpd.QueryKcpd());
-            Opens(() => new ixvizo.From.JXC.Kcpd.AddKcpd("0"));
-            Opens(() => new ixvizo.From.JXC.Kcpd.EditKcpd("1", "0"));
-            Opens(() => new ixvizo.From.JXC.Kcxx.QueryKcxx());
+            Stub.Opens(() => new ixvizo.From.Rkd.QueryRkd());
+            Stub.Opens(() => new ixvizo.From.Rkd.AddRkd(""));
+            Stub.Opens(() => new ixvizo.From.Agent.JXC.Rkd.RkdJS("1", "0.00", "", "", ""));
+            Stub.Opens(() => new ixvizo.From.JXC.Kcpd.QueryKcpd());
+            Stub.Opens(() => new ixvizo.From.JXC.Kcpd.AddKcpd("0"));
+            Stub.Opens(() => new ixvizo.From.JXC.Kcpd.EditKcpd("1", "0"));
+            Stub.Opens(() => new ixvizo.From.JXC.Kcxx.QueryKcxx());
             string product = Product(), sheet = null;
             string number = (string)SaveNote("", Supplier(), product, 2, "1")["AAF403"];
             Counting(() => sheet = (string)SaveSheet("", product, 2, 2)["AAF503"]);

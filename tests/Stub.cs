@@ -28,6 +28,21 @@ namespace Tests
             started = true;
         }
 
+        /// <summary>A request as the agent's screens make it: the account, then key/value pairs.</summary>
+        public static Dictionary<string, object> Ask(params object[] pairs)
+        {
+            var d = new Dictionary<string, object> { { "AAA001", UserLogin.AAA001 } };
+            for (int i = 0; i < pairs.Length; i += 2) d[(string)pairs[i]] = pairs[i + 1];
+            return d;
+        }
+
+        /// <summary>Builds a screen as its opener does, which reads its resources and data.</summary>
+        public static void Opens(System.Func<System.Windows.Forms.Form> make)
+        {
+            Start();
+            using (System.Windows.Forms.Form form = make()) Assert.NotNull(form);
+        }
+
         public static string Json(Dictionary<string, object> values)
         {
             return JsonDTB.SerializeDictionaryToJsonString(values);
