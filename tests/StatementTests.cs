@@ -184,6 +184,25 @@ namespace Tests
             Is(c, "已结算", "0.00", "100.00");
         }
 
+        /// <summary>Draws a print's page onto a bitmap (no printer here) with a printable width; returns the dark pixels of its top 400 px (title, header, first lines).</summary>
+        static int Ink(PrintDocument document, int width)
+        {
+            using (var page = new Bitmap(width + 200, 1169))
+            using (Graphics g = Graphics.FromImage(page))
+            {
+                g.Clear(Color.White);
+                var e = new PrintPageEventArgs(g, new Rectangle(100, 100, width, 969), new Rectangle(0, 0, width + 200, 1169), null);
+                typeof(PrintDocument).GetMethod("OnBeginPrint", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(document, new object[] { new PrintEventArgs() });
+                typeof(PrintDocument).GetMethod("OnPrintPage", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(document, new object[] { e });
+                Assert.False(e.HasMorePages);
+                int ink = 0;
+                for (int x = 0; x < page.Width; x++)
+                    for (int y = 0; y < 400; y++)
+                        if (page.GetPixel(x, y).GetBrightness() < 0.5) ink++;
+                return ink;
+            }
+        }
+
         [Fact]
         public void StatementScreensOpenAndPrint()
         {
@@ -194,17 +213,10 @@ namespace Tests
             using (new QueryDzd { StartPosition = FormStartPosition.CenterScreen }) { }
             using (new QueryAf01 { StartPosition = FormStartPosition.CenterScreen }) { }
             using (new DzdSk(s) { StartPosition = FormStartPosition.CenterScreen }) { }
-            // No printer here: each print's page handler draws onto an A4-sized bitmap instead.
+            // Whole values draw the same on an A4 page as on one 1000 px wider, but for the longer rule under the labels.
             foreach (PrintPreviewDialog print in new PrintPreviewDialog[] { new DzdPrint(s), new Dzd2print(s) })
                 using (print)
-                using (var page = new Bitmap(827, 1169))
-                using (Graphics g = Graphics.FromImage(page))
-                {
-                    var e = new PrintPageEventArgs(g, new Rectangle(100, 100, 627, 969), new Rectangle(0, 0, 827, 1169), null);
-                    typeof(PrintDocument).GetMethod("OnBeginPrint", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(print.Document, new object[] { new PrintEventArgs() });
-                    typeof(PrintDocument).GetMethod("OnPrintPage", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(print.Document, new object[] { e });
-                    Assert.False(e.HasMorePages);
-                }
+                    Assert.Equal(Ink(print.Document, 1627) - 1000, Ink(print.Document, 627));
         }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.Drawing;
 using System.Drawing.Printing;
@@ -6,8 +7,9 @@ namespace ixvizo.From.Report
 {
     /// <summary>
     /// Draws a document on print pages: the title, the header fields two to a line (first page
-    /// only), then the lines as a table, continued on further pages. A header or lines that the
-    /// server answered with an error row (no such columns) print empty.
+    /// only), then the lines as a table, continued on further pages. Each column is as wide as its
+    /// longest label or value, all shrunk in proportion where the table is wider than the page. A
+    /// header or lines that the server answered with an error row (no such columns) print empty.
     /// </summary>
     static class PrintSheet
     {
@@ -21,7 +23,21 @@ namespace ixvizo.From.Report
             using (Font font = new Font("SimSun", 9))
             using (StringFormat cell = new StringFormat(StringFormatFlags.NoWrap) { Trimming = StringTrimming.EllipsisCharacter })
             {
-                float y = m.Top, h = font.GetHeight(g) + 6, w = (float)m.Width / lineColumns.Length;
+                float y = m.Top, h = font.GetHeight(g) + 6, total = 0;
+                int count = lines == null || !lines.Columns.Contains(lineColumns[0]) ? 0 : lines.Rows.Count;
+                float[] x = new float[lineColumns.Length + 1], w = new float[lineColumns.Length];
+                for (int c = 0; c < lineColumns.Length; c++)
+                {
+                    w[c] = g.MeasureString(lineLabels[c], font).Width;
+                    for (int r = 0; r < count; r++)
+                        w[c] = Math.Max(w[c], g.MeasureString(lines.Rows[r][lineColumns[c]].ToString(), font).Width);
+                    total += w[c];
+                }
+                for (int c = 0; c < lineColumns.Length; c++)
+                {
+                    if (total > m.Width) w[c] = w[c] * m.Width / total;
+                    x[c + 1] = x[c] + w[c];
+                }
                 g.DrawString(title, big, Brushes.Black, m.Left + (m.Width - g.MeasureString(title, big).Width) / 2, y);
                 y += big.GetHeight(g) + 10;
                 if (from == 0 && head != null && head.Rows.Count > 0)
@@ -34,13 +50,12 @@ namespace ixvizo.From.Report
                     y += 6;
                 }
                 for (int c = 0; c < lineColumns.Length; c++)
-                    g.DrawString(lineLabels[c], font, Brushes.Black, new RectangleF(m.Left + c * w, y, w, h), cell);
+                    g.DrawString(lineLabels[c], font, Brushes.Black, new RectangleF(m.Left + x[c], y, w[c], h), cell);
                 y += h;
                 g.DrawLine(Pens.Black, m.Left, y - 3, m.Right, y - 3);
-                int count = lines == null || !lines.Columns.Contains(lineColumns[0]) ? 0 : lines.Rows.Count;
                 for (; from < count && y + h <= m.Bottom; from++, y += h)
                     for (int c = 0; c < lineColumns.Length; c++)
-                        g.DrawString(lines.Rows[from][lineColumns[c]].ToString(), font, Brushes.Black, new RectangleF(m.Left + c * w, y, w, h), cell);
+                        g.DrawString(lines.Rows[from][lineColumns[c]].ToString(), font, Brushes.Black, new RectangleF(m.Left + x[c], y, w[c], h), cell);
                 e.HasMorePages = from < count;
                 return from;
             }
