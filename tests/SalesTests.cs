@@ -201,6 +201,32 @@ namespace Tests
             }
         }
 
+        /// <summary>Types a quantity into a note's line as a user does: the cell, then the end of its edit.</summary>
+        static object Amount(Form form, DataGridViewRow line, string quantity)
+        {
+            line.Cells["AAD006"].Value = quantity;
+            Stub.Raise(form, "Ad01GridView_CellEndEdit", new DataGridViewCellEventArgs(line.Cells["AAD006"].ColumnIndex, line.Index));
+            return line.Cells["AAD008"].Value;
+        }
+
+        [Fact]
+        public void CopiedAndAddedLinesAreRealRowsWhoseFirstQuantityGivesTheAmount()
+        {
+            string copied = Product("3"), added = Product("2.50");
+            string number = Sale(Customer(), Today(), copied, "4", "3");
+            foreach (Form form in new Form[] { new ixvizo.From.Waybill.AddWaybill(number), new ixvizo.From.Agent.JXC.Waybill.AddTD() })
+                using (form)
+                {
+                    form.Show();
+                    var lines = (DataGridView)form.Controls.Find("Ad01GridView", true)[0];
+                    if (form is ixvizo.From.Waybill.AddWaybill)
+                        Assert.Equal(copied + "|4", lines.Rows[0].Cells["AAD002"].Value + "|" + lines.Rows[0].Cells["AAD006"].Value);
+                    DataGridViewRow line = Stub.AddProduct(form, "Ab01_GridView", "AAB002", added, "Ad01GridView", "AAD002");
+                    Assert.False(line.IsNewRow);
+                    Assert.Equal(25f, Amount(form, line, "10"));
+                }
+        }
+
         [Fact]
         public void TheSalesScreensOpen()
         {

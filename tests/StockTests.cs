@@ -193,6 +193,33 @@ namespace Tests
 
 
         [Fact]
+        public void EditScreensShowTheSavedLinesAndAddProductsAsRealRows()
+        {
+            string product = Product(), added = Product(), sheet = null;
+            string number = (string)SaveNote("", Supplier(), product, 2, "1")["AAF403"];
+            Counting(() => sheet = (string)SaveSheet("", product, 2, 5)["AAF503"]);
+            using (var form = new ixvizo.From.Rkd.AddRkd(number))
+            {
+                form.Show();
+                var lines = (DataGridView)form.Controls.Find("Ad02GridView", true)[0];
+                Assert.Equal(product + "|2", lines.Rows[0].Cells["AAD202"].Value + "|" + lines.Rows[0].Cells["AAD206"].Value);
+                Assert.False(Stub.AddProduct(form, "Ab01_GridView", "AAB002", added, "Ad02GridView", "AAD202").IsNewRow);
+            }
+            using (var form = new ixvizo.From.JXC.Kcpd.EditKcpd(sheet, "0"))
+            {
+                form.Show();
+                var lines = (DataGridView)form.Controls.Find("Ad05GridView", true)[0];
+                Assert.Equal(product + "|5", lines.Rows[0].Cells["AAD502"].Value + "|" + lines.Rows[0].Cells["AAD507"].Value);
+                Assert.False(Stub.AddProduct(form, "Ab02_GridView", "AAB202", added, "Ad05GridView", "AAD502").IsNewRow);
+            }
+            using (var form = new ixvizo.From.JXC.Kcpd.AddKcpd("0"))
+            {
+                form.Show();
+                Assert.False(Stub.AddProduct(form, "Ab02_GridView", "AAB202", added, "Ad05GridView", "AAD502").IsNewRow);
+            }
+        }
+
+        [Fact]
         public void StockScreensOpenAndPrintsDraw()
         {
             Stub.Opens(() => new ixvizo.From.Rkd.QueryRkd());

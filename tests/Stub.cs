@@ -1,10 +1,14 @@
 using ixvizo.DB;
 using ixvizo.tools;
 using ixvizo.WebApi.Login;
+using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
+using System.Windows.Forms;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -41,6 +45,27 @@ namespace Tests
         {
             Start();
             using (System.Windows.Forms.Form form = make()) Assert.NotNull(form);
+        }
+
+        /// <summary>Calls a screen's own handler, as its button or grid would.</summary>
+        public static void Raise(Form form, string handler, EventArgs e)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, e });
+        }
+
+        /// <summary>Picks the product in a screen's product list and presses 添加产品, answering its
+        /// message boxes with OK; returns the line that now holds the product.</summary>
+        public static DataGridViewRow AddProduct(Form form, string list, string key, string number, string grid, string column)
+        {
+            var products = (DataGridView)form.Controls.Find(list, true)[0];
+            products.CurrentCell = products.Rows.Cast<DataGridViewRow>().Single(r => number.Equals(r.Cells[key].Value)).Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            using (var answer = new Timer { Interval = 50 })
+            {
+                answer.Tick += (s, e) => { foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) open.Close(); };
+                answer.Start();
+                Raise(form, "but_AddProduct_Click", EventArgs.Empty);
+            }
+            return ((DataGridView)form.Controls.Find(grid, true)[0]).Rows.Cast<DataGridViewRow>().Single(r => number.Equals(r.Cells[column].Value));
         }
 
         public static string Json(Dictionary<string, object> values)

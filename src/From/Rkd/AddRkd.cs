@@ -117,13 +117,10 @@ namespace ixvizo.From.Rkd
                 { "AAA001",UserLogin.AAA001},
                 { "AAF403",AAF403.Text}
             }));
-            // Each detail line is written into the trailing new-entry row and then moved up by
-            // addNewRow. After each insert the trailing row's index grows by one, so index++ keeps
-            // pointing at it.
-            int index = Ad02GridView.RowCount - 1;
-
+            // Each detail line goes into a real row of its own, added above the new-entry row.
             foreach (DataRow row in Ad02.Rows)
             {
+                int index = Ad02GridView.Rows.Add();
                 Ad02GridView.Rows[index].Cells["AAD202"].Value = row["AAD202"].ToString();
                 Ad02GridView.Rows[index].Cells["AAD203"].Value = row["AAD203"].ToString();
                 Ad02GridView.Rows[index].Cells["AAD204"].Value = row["AAD204"].ToString();
@@ -132,33 +129,7 @@ namespace ixvizo.From.Rkd
                 Ad02GridView.Rows[index].Cells["AAD207"].Value = row["AAD207"].ToString();
                 Ad02GridView.Rows[index].Cells["AAD208"].Value = row["AAD208"].ToString();
                 Ad02GridView.Rows[index].Cells["AAD209"].Value = row["AAD209"].ToString();
-                index++;
-                addNewRow();
             }
-        }
-
-
-        /// <summary>
-        /// Turns the grid's trailing new-entry row into a real row. It copies that row's cell
-        /// values into a fresh row, clears the trailing row, and inserts the copy just above it.
-        /// The trailing row therefore stays empty and last, ready for the next product.
-        /// </summary>
-        private void addNewRow()
-        {
-            DataGridViewRow dataGridViewRow = new DataGridViewRow();
-            int j = 0;
-            int rowCont = Ad02GridView.RowCount;
-            foreach (DataGridViewColumn col in Ad02GridView.Columns)
-            {
-                dataGridViewRow.Cells.Add((DataGridViewCell)col.CellTemplate.Clone());
-                dataGridViewRow.Cells[j].Value = Ad02GridView.Rows[rowCont - 1].Cells[j].Value;
-
-                Ad02GridView.Rows[rowCont - 1].Cells[j++].Value = null;
-
-            }
-
-            Ad02GridView.Rows.Insert(Ad02GridView.Rows.Count - 1, dataGridViewRow);
-
         }
 
 
@@ -327,8 +298,6 @@ namespace ixvizo.From.Rkd
 
             MessageBox.Show(Ab01_GridView.CurrentRow.Cells["AAB003"].Value.ToString());
 
-            int index = Ad02GridView.RowCount - 1;
-
             foreach (DataGridViewRow dgr in Ad02GridView.Rows)
             {
                 if (dgr.Cells["AAD202"].Value != null && Ab01_GridView.CurrentRow.Cells["AAB002"].Value.ToString() == dgr.Cells["AAD202"].Value.ToString())
@@ -338,6 +307,7 @@ namespace ixvizo.From.Rkd
                 }
             }
 
+            int index = Ad02GridView.Rows.Add();
             Ad02GridView.Rows[index].Cells["AAD202"].Value = Ab01_GridView.CurrentRow.Cells["AAB002"].Value.ToString();
             Ad02GridView.Rows[index].Cells["AAD203"].Value = Ab01_GridView.CurrentRow.Cells["AAB003"].Value.ToString();
             Ad02GridView.Rows[index].Cells["AAD204"].Value = Ab01_GridView.CurrentRow.Cells["AAB004"].Value.ToString();

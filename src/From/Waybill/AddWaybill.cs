@@ -105,11 +105,10 @@ namespace ixvizo.From.Waybill
             dic.Add("AAF003", in_AAF003);
             string json = JsonDTB.SerializeDictionaryToJsonString(dic);
             DataTable dt = Ad01API.ad01_Query(json);
-            // Starts at the placeholder row, which addNewRow then empties on every pass, so each
-            // detail row is written into the same slot before being pushed up.
-            int i = Ad01GridView.RowCount - 1;
+            // Each detail line goes into a real row of its own, added above the placeholder.
             foreach (DataRow dr in dt.Rows)
             {
+                int i = Ad01GridView.Rows.Add();
                 Ad01GridView.Rows[i].Cells["AAD002"].Value = dr["AAD002"].ToString();
                 Ad01GridView.Rows[i].Cells["AAD003"].Value = dr["AAD003"].ToString();
                 Ad01GridView.Rows[i].Cells["AAD004"].Value = dr["AAD004"].ToString();
@@ -121,33 +120,7 @@ namespace ixvizo.From.Waybill
                 Ad01GridView.Rows[i].Cells["AAD010"].Value = dr["AAD010"].ToString();
                 Ad01GridView.Rows[i].Cells["AAD011"].Value = dr["AAD011"].ToString();
                 Ad01GridView.Rows[i].Cells["AAD012"].Value = dr["AAD012"].ToString();
-                // This index is not used after the loop, because addNewRow keeps the row to fill
-                // at RowCount - 1.
-                i = i + 1;
-                addNewRow();
             }
-        }
-
-        //添加新的一行
-        private void addNewRow()
-        {
-            var newRow = new DataGridViewRow();
-            // Moves whatever is in the last row (the grid's new-row placeholder) into a fresh row
-            // inserted just above it, then clears the placeholder. Callers fill the placeholder
-            // first and then call this, so the placeholder stays empty and ready for the next
-            // product.
-            int i = 0; int j = Ad01GridView.RowCount; foreach (DataGridViewColumn dgvlie in Ad01GridView.Columns)
-            {
-                newRow.Cells.Add(dgvlie.CellTemplate.Clone() as DataGridViewCell);
-
-                newRow.Cells[i].Value = Ad01GridView.Rows[j-1].Cells[i].Value;
-                Ad01GridView.Rows[j-1].Cells[i++].Value = null;
-
-            }
-            // Inserting at Count - 1 puts the filled row before the placeholder; adding at the end
-            // would leave the placeholder in the middle of the list.
-            Ad01GridView.Rows.Insert(Ad01GridView.Rows.Count - 1, newRow);
-
         }
 
         //查询是否提示价格和库存不正确
@@ -399,7 +372,6 @@ namespace ixvizo.From.Waybill
         {
 
             MessageBox.Show(Ab01_GridView.CurrentRow.Cells["AAB003"].Value.ToString());
-            int i = Ad01GridView.RowCount - 1;
             foreach (DataGridViewRow dr in Ad01GridView.Rows)
             {
                 // A product code already in the detail grid is refused, so each product appears at
@@ -410,8 +382,9 @@ namespace ixvizo.From.Waybill
                     return;
                 }
             }
-            // Fills the placeholder row, which the grid commits as a real row when it is edited.
-            // The quantity is left for the user to enter.
+            // Fills a new real row above the placeholder. The quantity is left for the user to
+            // enter.
+            int i = Ad01GridView.Rows.Add();
             Ad01GridView.Rows[i].Cells["AAD002"].Value = Ab01_GridView.CurrentRow.Cells["AAB002"].Value.ToString();
             Ad01GridView.Rows[i].Cells["AAD003"].Value = Ab01_GridView.CurrentRow.Cells["AAB003"].Value.ToString();
             Ad01GridView.Rows[i].Cells["AAD004"].Value = Ab01_GridView.CurrentRow.Cells["AAB004"].Value.ToString();
@@ -575,7 +548,6 @@ namespace ixvizo.From.Waybill
         private void but_AddProduct_Click(object sender, EventArgs e)
         {
             MessageBox.Show(Ab01_GridView.CurrentRow.Cells["AAB003"].Value.ToString());
-            int i = Ad01GridView.RowCount - 1;
             foreach (DataGridViewRow dr in Ad01GridView.Rows)
             {
                 if (dr.Cells["AAD002"].Value != null && Ab01_GridView.CurrentRow.Cells["AAB002"].Value.ToString() == dr.Cells["AAD002"].Value.ToString())
@@ -584,6 +556,7 @@ namespace ixvizo.From.Waybill
                     return;
                 }
             }
+            int i = Ad01GridView.Rows.Add();
             Ad01GridView.Rows[i].Cells["AAD002"].Value = Ab01_GridView.CurrentRow.Cells["AAB002"].Value.ToString();
             Ad01GridView.Rows[i].Cells["AAD003"].Value = Ab01_GridView.CurrentRow.Cells["AAB003"].Value.ToString();
             Ad01GridView.Rows[i].Cells["AAD004"].Value = Ab01_GridView.CurrentRow.Cells["AAB004"].Value.ToString();

@@ -87,9 +87,6 @@ namespace ixvizo.From.JXC.Kcpd
         private void but_AddProduct_Click(object sender, EventArgs e)
         {
             MessageBox.Show(this.Ab02_GridView.CurrentRow.Cells["AAB203"].Value.ToString());
-            // The new-row placeholder is the last row of the grid. Filling its cells turns it into
-            // a real entry, and the grid then appends a fresh placeholder.
-            int index = this.Ad05GridView.RowCount - 1;
             foreach (DataGridViewRow dataGridViewRow in (IEnumerable)this.Ad05GridView.Rows)
             {
                 // Products are matched by number (AAB202 against AAD502), so each product can
@@ -101,7 +98,9 @@ namespace ixvizo.From.JXC.Kcpd
                 }
             }
             // Product columns are copied one to one: number, name, spec, unit, system stock and
-            // location. The location goes from AAB209 into AAD511.
+            // location. The location goes from AAB209 into AAD511. They fill a new real row,
+            // added above the grid's new-row placeholder.
+            int index = this.Ad05GridView.Rows.Add();
             this.Ad05GridView.Rows[index].Cells["AAD502"].Value = this.Ab02_GridView.CurrentRow.Cells["AAB202"].Value.ToString();
             this.Ad05GridView.Rows[index].Cells["AAD503"].Value = this.Ab02_GridView.CurrentRow.Cells["AAB203"].Value.ToString();
             this.Ad05GridView.Rows[index].Cells["AAD504"].Value = this.Ab02_GridView.CurrentRow.Cells["AAB204"].Value.ToString();

@@ -63,11 +63,10 @@ namespace ixvizo.From.JXC.Kcpd
 
 
             DataTable dtAd05 = Ad05API.ad05_QueryByAAF503(json);
-            // Lines are written into the last (new-row) row, and addNewRow then pushes them up.
-            // rowIndex tracks that placeholder, so it must advance once per loop.
-            int rowIndex = Ad05GridView.RowCount - 1; //数据绑定开始行数
+            // Each line goes into a real row of its own, added above the new-row placeholder.
             foreach (DataRow item in dtAd05.Rows)
             {
+                int rowIndex = Ad05GridView.Rows.Add();
                 Ad05GridView.Rows[rowIndex].Cells["AAD502"].Value = item["AAD502"].ToString();
                 Ad05GridView.Rows[rowIndex].Cells["AAD503"].Value = item["AAD503"].ToString();
                 Ad05GridView.Rows[rowIndex].Cells["AAD504"].Value = item["AAD504"].ToString();
@@ -78,35 +77,7 @@ namespace ixvizo.From.JXC.Kcpd
                 Ad05GridView.Rows[rowIndex].Cells["AAD508"].Value = item["AAD508"].ToString();
                 Ad05GridView.Rows[rowIndex].Cells["AAD509"].Value = item["AAD509"].ToString();
                 Ad05GridView.Rows[rowIndex].Cells["AAD510"].Value = item["AAD510"].ToString();
-                rowIndex++;
-                addNewRow();
             }
-        }
-        #endregion
-        #region 新增行
-        /// <summary>
-        /// 新增行
-        /// </summary>
-        private void addNewRow()//新增一行
-        {
-            DataGridViewRow row = new DataGridViewRow();
-            int ic = 0;
-            int rowcount = Ad05GridView.RowCount;
-            //生成一个与DataGridView相同列数的隔行
-            foreach (DataGridViewColumn col in Ad05GridView.Columns)
-            {
-                row.Cells.Add(col.CellTemplate.Clone() as DataGridViewCell);
-                // Moves the new-row placeholder's values into the inserted row, then blanks the
-                // placeholder. The grid's last row therefore always stays empty, ready for the
-                // next load or product add.
-                row.Cells[ic].Value = Ad05GridView.Rows[rowcount - 1].Cells[ic].Value;
-                Ad05GridView.Rows[rowcount - 1].Cells[ic++].Value = null;//让最后一行的值为空
-
-            }
-            // Inserting at Count - 1 keeps the new row above the placeholder. Example: with 3 rows
-            // (2 data rows and the placeholder), the filled row goes in at index 2 and the
-            // placeholder moves to index 3.
-            Ad05GridView.Rows.Insert(Ad05GridView.Rows.Count - 1, row);//新增改行
         }
         #endregion
         #region 选择商品信息
@@ -125,9 +96,6 @@ namespace ixvizo.From.JXC.Kcpd
             MessageBox.Show(Ab02_GridView.CurrentRow.Cells["AAB203"].Value.ToString());
 
 
-            // The product is written into the placeholder row and not inserted. Until something
-            // else calls addNewRow, a second add overwrites this same row.
-            int rowIndex = Ad05GridView.RowCount - 1; //数据绑定开始行数
             foreach (DataGridViewRow item in Ad05GridView.Rows)
             {
                 // Rows are matched on product number (AAB202 against AAD502), so a product already
@@ -141,6 +109,8 @@ namespace ixvizo.From.JXC.Kcpd
                     }
                 }
             }
+            // The product goes into a new real row, added above the placeholder.
+            int rowIndex = Ad05GridView.Rows.Add(); //数据绑定开始行数
             Ad05GridView.Rows[rowIndex].Cells["AAD502"].Value = Ab02_GridView.CurrentRow.Cells["AAB202"].Value.ToString();
             Ad05GridView.Rows[rowIndex].Cells["AAD503"].Value = Ab02_GridView.CurrentRow.Cells["AAB203"].Value.ToString();
             Ad05GridView.Rows[rowIndex].Cells["AAD504"].Value = Ab02_GridView.CurrentRow.Cells["AAB204"].Value.ToString();

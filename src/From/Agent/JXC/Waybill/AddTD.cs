@@ -97,12 +97,10 @@ namespace ixvizo.From.Agent.JXC.Waybill
                 { "AAF003",in_AAF003 },
             });
             DataTable dt = Ad01API.ad01_Query(json);
-            // Each detail row is written into the bottom placeholder row and then pushed up by
-            // addNewRow. After the insert, the placeholder's index is one higher, which is why i
-            // is incremented to follow it.
-            int i = Ad01GridView.RowCount - 1;
+            // Each detail row goes into a real row of its own, added above the placeholder.
             foreach (DataRow row in dt.Rows)
             {
+                int i = Ad01GridView.Rows.Add();
                 Ad01GridView.Rows[i].Cells["AAD002"].Value = row["AAD002"].ToString();
                 Ad01GridView.Rows[i].Cells["AAD003"].Value = row["AAD003"].ToString();
                 Ad01GridView.Rows[i].Cells["AAD004"].Value = row["AAD004"].ToString();
@@ -114,29 +112,7 @@ namespace ixvizo.From.Agent.JXC.Waybill
                 Ad01GridView.Rows[i].Cells["AAD010"].Value = row["AAD010"].ToString();
                 Ad01GridView.Rows[i].Cells["AAD011"].Value = row["AAD011"].ToString();
                 Ad01GridView.Rows[i].Cells["AAD012"].Value = row["AAD012"].ToString();
-                i++;
-                addNewRow();
             }
-        }
-
-        //增加新行
-        private void addNewRow()
-        {
-            // The grid's last row is the empty new-row placeholder. This moves the values typed
-            // into it into a fresh row inserted just above, then clears the placeholder so it
-            // stays blank and last.
-            DataGridViewRow row = new DataGridViewRow();
-            int j = 0;
-            int new_i = Ad01GridView.RowCount;
-            foreach (DataGridViewColumn dgvc in Ad01GridView.Columns)
-            {
-                row.Cells.Add(dgvc.CellTemplate.Clone() as DataGridViewCell);
-                // Column order in the new row matches the grid's columns, so index j addresses the
-                // same column in both rows.
-                row.Cells[j].Value = Ad01GridView.Rows[new_i - 1].Cells[j].Value;
-                Ad01GridView.Rows[new_i - 1].Cells[j++].Value = null;
-            }
-            Ad01GridView.Rows.Insert(Ad01GridView.Rows.Count - 1, row);
         }
 
         private void Ad03_Query()
@@ -335,7 +311,6 @@ namespace ixvizo.From.Agent.JXC.Waybill
             // The selected product row supplies every field; if no row is current, CurrentRow is
             // null.
             MessageBox.Show(Ab01_GridView.CurrentRow.Cells["AAB003"].Value.ToString());
-            int i = Ad01GridView.RowCount - 1;
             foreach (DataGridViewRow row in Ad01GridView.Rows)
             {
                 if (row.Cells["AAD002"].Value != null)
@@ -349,8 +324,9 @@ namespace ixvizo.From.Agent.JXC.Waybill
                     }
                 }
             }
-            // Values are written into the bottom placeholder row. Line 324 copies AAB008 into
-            // AAD010 and line 325 copies AAB009 into AAD011.
+            // Values are written into a new real row above the placeholder. AAB008 goes into
+            // AAD010 and AAB009 into AAD011.
+            int i = Ad01GridView.Rows.Add();
             Ad01GridView.Rows[i].Cells["AAD002"].Value = Ab01_GridView.CurrentRow.Cells["AAB002"].Value.ToString();
             Ad01GridView.Rows[i].Cells["AAD003"].Value = Ab01_GridView.CurrentRow.Cells["AAB003"].Value.ToString();
             Ad01GridView.Rows[i].Cells["AAD004"].Value = Ab01_GridView.CurrentRow.Cells["AAB004"].Value.ToString();
