@@ -184,8 +184,8 @@ namespace Tests
             Is(c, "已结算", "0.00", "100.00");
         }
 
-        /// <summary>Draws a print's page onto a bitmap (no printer here) with a printable width; returns the dark pixels of its top 400 px (title, header, first lines).</summary>
-        static int Ink(PrintDocument document, int width)
+        /// <summary>Draws a print's page onto a bitmap (no printer here) with a printable width; returns the dark pixels of its top 400 px (title, header, first lines) from x on.</summary>
+        static int Ink(PrintDocument document, int width, int x0 = 0)
         {
             using (var page = new Bitmap(width + 200, 1169))
             using (Graphics g = Graphics.FromImage(page))
@@ -196,7 +196,7 @@ namespace Tests
                 typeof(PrintDocument).GetMethod("OnPrintPage", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(document, new object[] { e });
                 Assert.False(e.HasMorePages);
                 int ink = 0;
-                for (int x = 0; x < page.Width; x++)
+                for (int x = x0; x < page.Width; x++)
                     for (int y = 0; y < 400; y++)
                         if (page.GetPixel(x, y).GetBrightness() < 0.5) ink++;
                 return ink;
@@ -216,7 +216,11 @@ namespace Tests
             // Whole values draw the same on an A4 page as on one 1000 px wider, but for the longer rule under the labels.
             foreach (PrintPreviewDialog print in new PrintPreviewDialog[] { new DzdPrint(s), new Dzd2print(s) })
                 using (print)
+                {
                     Assert.Equal(Ink(print.Document, 1627) - 1000, Ink(print.Document, 627));
+                    // A table wider than the page shrinks to it: nothing is drawn right of the margin.
+                    Assert.Equal(0, Ink(print.Document, 400, 502));
+                }
         }
     }
 }

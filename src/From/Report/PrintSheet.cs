@@ -8,8 +8,9 @@ namespace ixvizo.From.Report
     /// <summary>
     /// Draws a document on print pages: the title, the header fields two to a line (first page
     /// only), then the lines as a table, continued on further pages. Each column is as wide as its
-    /// longest label or value, all shrunk in proportion where the table is wider than the page. A
-    /// header or lines that the server answered with an error row (no such columns) print empty.
+    /// longest label or value and a small gap, all shrunk in proportion where the table is wider
+    /// than the page. A header or lines that the server answered with an error row (no such
+    /// columns) print empty.
     /// </summary>
     static class PrintSheet
     {
@@ -31,6 +32,7 @@ namespace ixvizo.From.Report
                     w[c] = g.MeasureString(lineLabels[c], font).Width;
                     for (int r = 0; r < count; r++)
                         w[c] = Math.Max(w[c], g.MeasureString(lines.Rows[r][lineColumns[c]].ToString(), font).Width);
+                    w[c] += 10;
                     total += w[c];
                 }
                 for (int c = 0; c < lineColumns.Length; c++)
