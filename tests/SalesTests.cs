@@ -8,7 +8,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
-using System.Drawing.Printing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -186,19 +185,8 @@ namespace Tests
         static int Ink(string number)
         {
             using (var print = new ixvizo.From.Waybill.IxvizoPrint(number) { StartPosition = FormStartPosition.CenterScreen })
-            using (var page = new Bitmap(400, 300))
-            using (Graphics g = Graphics.FromImage(page))
-            {
-                g.Clear(Color.White);
-                var args = new PrintPageEventArgs(g, new Rectangle(5, 5, 390, 290), new Rectangle(0, 0, 400, 300), null);
-                typeof(ixvizo.From.Waybill.IxvizoPrint).GetMethod("print_PrintPage", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(print, new object[] { null, args });
-                Assert.False(args.HasMorePages);
-                int ink = 0;
-                for (int x = 0; x < page.Width; x++)
-                    for (int y = 0; y < page.Height; y++)
-                        if (page.GetPixel(x, y).GetBrightness() < 0.5) ink++;
-                return ink;
-            }
+            using (Bitmap page = Stub.Print(print.Document, new Rectangle(5, 5, 390, 290), new Size(400, 300)))
+                return Stub.Ink(page);
         }
 
         /// <summary>Types a quantity into a note's line as a user does: the cell, then the end of its edit.</summary>

@@ -11,7 +11,6 @@ using System.Data;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -187,20 +186,8 @@ namespace Tests
         /// <summary>Draws a print's page onto a bitmap (no printer here) with a printable width; returns the dark pixels of its top 400 px (title, header, first lines) from x on.</summary>
         static int Ink(PrintDocument document, int width, int x0 = 0)
         {
-            using (var page = new Bitmap(width + 200, 1169))
-            using (Graphics g = Graphics.FromImage(page))
-            {
-                g.Clear(Color.White);
-                var e = new PrintPageEventArgs(g, new Rectangle(100, 100, width, 969), new Rectangle(0, 0, width + 200, 1169), null);
-                typeof(PrintDocument).GetMethod("OnBeginPrint", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(document, new object[] { new PrintEventArgs() });
-                typeof(PrintDocument).GetMethod("OnPrintPage", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(document, new object[] { e });
-                Assert.False(e.HasMorePages);
-                int ink = 0;
-                for (int x = x0; x < page.Width; x++)
-                    for (int y = 0; y < 400; y++)
-                        if (page.GetPixel(x, y).GetBrightness() < 0.5) ink++;
-                return ink;
-            }
+            using (Bitmap page = Stub.Print(document, new Rectangle(100, 100, width, 969), new Size(width + 200, 1169)))
+                return Stub.Ink(page, x0, 400);
         }
 
         [Fact]

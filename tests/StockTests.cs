@@ -7,9 +7,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
-using System.Drawing.Printing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -177,20 +175,6 @@ namespace Tests
             Assert.Contains(Ab02API.ab02_QueryByAAB203(J("AAB203", null)).Rows.Cast<DataRow>(), r => (string)r["AAB202"] == product);
         }
 
-        /// <summary>Runs a print document's events onto a bitmap page, as a print run would (no printer needed).</summary>
-        static bool DrawsOnePage(PrintDocument document)
-        {
-            Func<string, EventArgs, object> raise = (name, e) => typeof(PrintDocument).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(document, new object[] { e });
-            using (Bitmap bitmap = new Bitmap(827, 1169))
-            using (Graphics g = Graphics.FromImage(bitmap))
-            {
-                raise("OnBeginPrint", new PrintEventArgs());
-                var page = new PrintPageEventArgs(g, new Rectangle(50, 50, 727, 1069), new Rectangle(0, 0, 827, 1169), null);
-                raise("OnPrintPage", page);
-                return !page.HasMorePages;
-            }
-        }
-
 
         [Fact]
         public void EditScreensShowTheSavedLinesAndAddProductsAsRealRows()
@@ -232,8 +216,9 @@ namespace Tests
             string product = Product(), sheet = null;
             string number = (string)SaveNote("", Supplier(), product, 2, "1")["AAF403"];
             Counting(() => sheet = (string)SaveSheet("", product, 2, 2)["AAF503"]);
-            using (var print = new ixvizo.From.Report.Rkd.RkdPrint(number)) Assert.True(DrawsOnePage(print.Document));
-            using (var print = new ixvizo.From.Report.Pkd.PkdPrint(sheet)) Assert.True(DrawsOnePage(print.Document));
+            // Each print draws onto one A4-sized page.
+            using (var print = new ixvizo.From.Report.Rkd.RkdPrint(number)) Stub.Print(print.Document, new Rectangle(50, 50, 727, 1069), new Size(827, 1169)).Dispose();
+            using (var print = new ixvizo.From.Report.Pkd.PkdPrint(sheet)) Stub.Print(print.Document, new Rectangle(50, 50, 727, 1069), new Size(827, 1169)).Dispose();
         }
     }
 }

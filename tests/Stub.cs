@@ -4,6 +4,8 @@ using ixvizo.WebApi.Login;
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
+using System.Drawing.Printing;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -45,6 +47,32 @@ namespace Tests
         {
             Start();
             using (System.Windows.Forms.Form form = make()) Assert.NotNull(form);
+        }
+
+        /// <summary>Runs a print document's events onto a white bitmap page, as a print run would (no
+        /// printer here), with the given printable area; that page must be the document's only one.</summary>
+        public static Bitmap Print(PrintDocument document, Rectangle margins, Size size)
+        {
+            var page = new Bitmap(size.Width, size.Height);
+            using (Graphics g = Graphics.FromImage(page))
+            {
+                g.Clear(Color.White);
+                var e = new PrintPageEventArgs(g, margins, new Rectangle(Point.Empty, size), null);
+                typeof(PrintDocument).GetMethod("OnBeginPrint", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(document, new object[] { new PrintEventArgs() });
+                typeof(PrintDocument).GetMethod("OnPrintPage", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(document, new object[] { e });
+                Assert.False(e.HasMorePages);
+            }
+            return page;
+        }
+
+        /// <summary>The page's dark pixels, in the columns from x0 on and the rows above y1.</summary>
+        public static int Ink(Bitmap page, int x0 = 0, int y1 = int.MaxValue)
+        {
+            int ink = 0;
+            for (int x = x0; x < page.Width; x++)
+                for (int y = 0; y < Math.Min(y1, page.Height); y++)
+                    if (page.GetPixel(x, y).GetBrightness() < 0.5) ink++;
+            return ink;
         }
 
         /// <summary>Calls a screen's own handler, as its button or grid would.</summary>

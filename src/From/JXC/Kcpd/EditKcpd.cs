@@ -110,7 +110,7 @@ namespace ixvizo.From.JXC.Kcpd
                 }
             }
             // The product goes into a new real row, added above the placeholder.
-            int rowIndex = Ad05GridView.Rows.Add(); //数据绑定开始行数
+            int rowIndex = Ad05GridView.Rows.Add();
             Ad05GridView.Rows[rowIndex].Cells["AAD502"].Value = Ab02_GridView.CurrentRow.Cells["AAB202"].Value.ToString();
             Ad05GridView.Rows[rowIndex].Cells["AAD503"].Value = Ab02_GridView.CurrentRow.Cells["AAB203"].Value.ToString();
             Ad05GridView.Rows[rowIndex].Cells["AAD504"].Value = Ab02_GridView.CurrentRow.Cells["AAB204"].Value.ToString();
