@@ -40,7 +40,7 @@ namespace Tests
         [Fact]
         public void CustomerIsAddedFoundEditedAndGetsAMobileLogin()
         {
-            string number = Cell(Read(Ac01API.ac01_getAAC002), "AAC002"), name = "客户" + U;
+            string number = Cell(Read(Ac01API.ac01_getAAC002), "AAC002"), name = "客户&#+%" + U;
             Ok(Write(Ac01API.ac01_Insert, "AAC002", number, "AAC003", name, "AAC004", "路1号", "AAC005", "张三", "AAC006", "13500000000"));
             DataTable found = Read(Ac01API.ac01_Query, "AAC003", name);
             Assert.Equal(number, Cell(found, "AAC002"));

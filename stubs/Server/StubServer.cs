@@ -70,11 +70,10 @@ namespace Stub
                 body = reader.ReadToEnd();
             if (body.Trim() == "")
             {
-                // The client puts the JSON unescaped after data=: take the rest of the query and
-                // percent-decode it, keeping '+'.
-                string query = request.Url.Query;
-                int at = query.IndexOf("data=", StringComparison.Ordinal);
-                body = at < 0 ? "" : Uri.UnescapeDataString(query.Substring(at + 5));
+                // The client puts the escaped JSON after data=: read that parameter as a query
+                // string is read, up to the next '&', with '+' as a space.
+                string param = request.Url.Query.TrimStart('?').Split('&').FirstOrDefault(p => p.StartsWith("data=", StringComparison.Ordinal));
+                body = param == null ? "" : WebUtility.UrlDecode(param.Substring(5));
             }
             JObject data = body.Trim() == "" ? new JObject()
                 : JsonConvert.DeserializeObject<JObject>(body, new JsonSerializerSettings { DateParseHandling = DateParseHandling.None });

@@ -19,7 +19,7 @@ namespace ixvizo.WebApi.Aa01
         public static DataTable aa01_UpdatePassword(string dataJson)
         {
             System.Net.Http.ByteArrayContent byteContent = new System.Net.Http.ByteArrayContent(Encoding.UTF8.GetBytes(dataJson));
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/aa01/Aa01/UpdatePassword?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/aa01/Aa01/UpdatePassword?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.PostAsync(usrl, byteContent).Result;
             if (!response.IsSuccessStatusCode)

@@ -19,7 +19,7 @@ namespace ixvizo.WebApi.Aa01
         public static DataTable aa04_zhma(string dataJson)
         {
             System.Net.Http.ByteArrayContent byteContent = new System.Net.Http.ByteArrayContent(Encoding.UTF8.GetBytes(dataJson));
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/aa01/Aa04/zhma?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/aa01/Aa04/zhma?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.PostAsync(usrl, byteContent).Result;
             if (!response.IsSuccessStatusCode)
@@ -34,7 +34,7 @@ namespace ixvizo.WebApi.Aa01
         public static DataTable aa04_UpdatePassword(string dataJson)
         {
             System.Net.Http.ByteArrayContent byteContent = new System.Net.Http.ByteArrayContent(Encoding.UTF8.GetBytes(dataJson));
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/aa01/Aa04/UpdatePassword?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/aa01/Aa04/UpdatePassword?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.PostAsync(usrl, byteContent).Result;
             if (!response.IsSuccessStatusCode)

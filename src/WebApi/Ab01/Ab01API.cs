@@ -18,7 +18,7 @@ namespace ixvizo.WebApi.Ab01
         /// </summary>
         public static DataTable ab01_Query(string dataJson)
         {
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ab01/Ab01/Query?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ab01/Ab01/Query?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)
@@ -33,7 +33,7 @@ namespace ixvizo.WebApi.Ab01
         public static DataTable ab01_Insert(string dataJson)
         {
             System.Net.Http.ByteArrayContent byteContent = new System.Net.Http.ByteArrayContent(Encoding.UTF8.GetBytes(dataJson));
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ab01/Ab01/Insert?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ab01/Ab01/Insert?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.PostAsync(usrl, byteContent).Result;
             if (!response.IsSuccessStatusCode)
@@ -47,7 +47,7 @@ namespace ixvizo.WebApi.Ab01
         /// </summary>
         public static DataTable ab01_QueryByAAB002(string dataJson)
         {
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ab01/Ab01/QueryByAAB002?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ab01/Ab01/QueryByAAB002?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)
@@ -62,7 +62,7 @@ namespace ixvizo.WebApi.Ab01
         public static DataTable ab01_Update(string dataJson)
         {
             System.Net.Http.ByteArrayContent byteContent = new System.Net.Http.ByteArrayContent(Encoding.UTF8.GetBytes(dataJson));
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ab01/Ab01/Update?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ab01/Ab01/Update?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.PostAsync(usrl, byteContent).Result;
             if (!response.IsSuccessStatusCode)
@@ -76,7 +76,7 @@ namespace ixvizo.WebApi.Ab01
         /// </summary>
         public static DataTable ab01_QueryByAAB003(string dataJson)
         {
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ab01/Ab01/QueryByAAB003?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ab01/Ab01/QueryByAAB003?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)
@@ -90,7 +90,7 @@ namespace ixvizo.WebApi.Ab01
         /// </summary>
         public static DataTable ab01_QueryByAAB003Rkd(string dataJson)
         {
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ab01/Ab01/QueryByAAB003Rkd?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ab01/Ab01/QueryByAAB003Rkd?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)

@@ -18,7 +18,7 @@ namespace ixvizo.WebApi.Ab01
         /// </summary>
         public static DataTable ab02_CheckAAB206(string dataJson)
         {
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ab01/Ab02/CheckAAB206?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ab01/Ab02/CheckAAB206?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)
@@ -32,7 +32,7 @@ namespace ixvizo.WebApi.Ab01
         /// </summary>
         public static DataTable ab02_QueryByAAB203(string dataJson)
         {
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ab01/Ab02/QueryByAAB203?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ab01/Ab02/QueryByAAB203?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)

@@ -18,7 +18,7 @@ namespace ixvizo.WebApi.Ab01
         /// </summary>
         public static DataTable ab03_getAAB302(string dataJson)
         {
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ab01/Ab03/getAAB302?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ab01/Ab03/getAAB302?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)
@@ -33,7 +33,7 @@ namespace ixvizo.WebApi.Ab01
         public static DataTable ab03_Insert(string dataJson)
         {
             System.Net.Http.ByteArrayContent byteContent = new System.Net.Http.ByteArrayContent(Encoding.UTF8.GetBytes(dataJson));
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ab01/Ab03/Insert?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ab01/Ab03/Insert?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.PostAsync(usrl, byteContent).Result;
             if (!response.IsSuccessStatusCode)

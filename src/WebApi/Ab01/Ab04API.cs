@@ -18,7 +18,7 @@ namespace ixvizo.WebApi.Ab01
         /// </summary>
         public static DataTable ab04_Query(string dataJson)
         {
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ab01/Ab04/Query?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ab01/Ab04/Query?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)
@@ -33,7 +33,7 @@ namespace ixvizo.WebApi.Ab01
         public static DataTable ab04_InsertAndUpdate(string dataJson)
         {
             System.Net.Http.ByteArrayContent byteContent = new System.Net.Http.ByteArrayContent(Encoding.UTF8.GetBytes(dataJson));
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ab01/Ab04/InsertAndUpdate?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ab01/Ab04/InsertAndUpdate?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.PostAsync(usrl, byteContent).Result;
             if (!response.IsSuccessStatusCode)

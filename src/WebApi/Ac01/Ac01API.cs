@@ -22,7 +22,7 @@ namespace ixvizo.WebApi.Ac01
         {
             // This route has no action segment. ac01_Insert posts to the same path, so GET and
             // POST on one URL select query versus insert.
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ac01/Ac01?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ac01/Ac01?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)
@@ -40,7 +40,7 @@ namespace ixvizo.WebApi.Ac01
         {
             // The path here is "Ac01GetAAC002" with no slash, unlike the "Ac01/..." routes in the
             // rest of the class.
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ac01/Ac01GetAAC002?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ac01/Ac01GetAAC002?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)
@@ -56,8 +56,8 @@ namespace ixvizo.WebApi.Ac01
         /// <returns></returns>
         public static DataTable ac01_QueryByAAC002(string dataJson)
         {
-            // This is a GET with the JSON placed in the query string unescaped.
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ac01/Ac01/QueryByAAC002?data={0}", dataJson);
+            // This is a GET with the JSON placed in the query string escaped.
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ac01/Ac01/QueryByAAC002?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)
@@ -81,7 +81,7 @@ namespace ixvizo.WebApi.Ac01
             System.Net.Http.ByteArrayContent byteContent = new System.Net.Http.ByteArrayContent(Encoding.UTF8.GetBytes(dataJson));
             // This is the same path as ac01_Query. Only the HTTP method tells the server this is
             // an insert.
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ac01/Ac01?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ac01/Ac01?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.PostAsync(usrl, byteContent).Result;
             if (!response.IsSuccessStatusCode)
@@ -99,7 +99,7 @@ namespace ixvizo.WebApi.Ac01
         {
             // The update sends the full JSON twice, in the body and in the query string.
             System.Net.Http.ByteArrayContent byteContent = new System.Net.Http.ByteArrayContent(Encoding.UTF8.GetBytes(dataJson));
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ac01/Ac01/Update?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ac01/Ac01/Update?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.PostAsync(usrl, byteContent).Result;
             if (!response.IsSuccessStatusCode)
@@ -119,7 +119,7 @@ namespace ixvizo.WebApi.Ac01
             // This single request carries the applicant and the family members together in one
             // JSON payload.
             System.Net.Http.ByteArrayContent byteContent = new System.Net.Http.ByteArrayContent(Encoding.UTF8.GetBytes(dataJson));
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ac01/Ac01/aa02Aa03insert?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ac01/Ac01/aa02Aa03insert?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             // This blocks until the server answers. A non-success status returns null.
             HttpResponseMessage response = client.PostAsync(usrl, byteContent).Result;
@@ -137,7 +137,7 @@ namespace ixvizo.WebApi.Ac01
         public static DataTable ac01_ComboBoxByAAC001(string dataJson)
         {
             // This feeds a drop-down list. A null return leaves it without a data source.
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ac01/Ac01/ComboBoxByAAC001?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ac01/Ac01/ComboBoxByAAC001?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)
@@ -153,8 +153,8 @@ namespace ixvizo.WebApi.Ac01
         /// <returns></returns>
         public static DataTable ac01_ComboBox(string dataJson)
         {
-            // This is a GET with the JSON in the data parameter, not escaped.
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ac01/Ac01/ComboBox?data={0}", dataJson);
+            // This is a GET with the JSON in the data parameter, escaped.
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ac01/Ac01/ComboBox?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)

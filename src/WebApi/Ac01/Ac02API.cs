@@ -23,7 +23,7 @@ namespace ixvizo.WebApi.Ac01
         public static DataTable ac02_Query(string dataJson)
         {
             // A null return means a non-success status. Connection errors throw from .Result.
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ac01/Ac02/Query?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ac01/Ac02/Query?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)
@@ -39,9 +39,9 @@ namespace ixvizo.WebApi.Ac01
         /// <returns></returns>
         public static DataTable ac02_getAAC202(string dataJson)
         {
-            // This looks up records by the key carried inside dataJson. The JSON is not
+            // This looks up records by the key carried inside dataJson. The JSON is
             // URL-escaped.
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ac01/Ac02/getAAC202?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ac01/Ac02/getAAC202?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)
@@ -60,7 +60,7 @@ namespace ixvizo.WebApi.Ac01
             // The UTF-8 body has no Content-Type header, and the same JSON is repeated in the
             // query string.
             System.Net.Http.ByteArrayContent byteContent = new System.Net.Http.ByteArrayContent(Encoding.UTF8.GetBytes(dataJson));
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ac01/Ac02/Insert?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ac01/Ac02/Insert?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             // This blocks the calling thread for the whole round trip.
             HttpResponseMessage response = client.PostAsync(usrl, byteContent).Result;
@@ -79,7 +79,7 @@ namespace ixvizo.WebApi.Ac01
         {
 
             // This is a separate route from ac02_getAAC202, though both filter by the same key.
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ac01/Ac02/QueryByAAC202?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ac01/Ac02/QueryByAAC202?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)
@@ -98,7 +98,7 @@ namespace ixvizo.WebApi.Ac01
             // This posts to the Ac02 Update route, so it edits political review records, not the
             // applicant table.
             System.Net.Http.ByteArrayContent byteContent = new System.Net.Http.ByteArrayContent(Encoding.UTF8.GetBytes(dataJson));
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ac01/Ac02/Update?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ac01/Ac02/Update?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             // Posting twice sends two update requests. Nothing on the client side prevents
             // repeats.
@@ -118,7 +118,7 @@ namespace ixvizo.WebApi.Ac01
         public static DataTable ac02_ComboBox(string dataJson)
         {
             // This feeds a drop-down list. A null return leaves it without a data source.
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ac01/Ac02/ComboBox?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ac01/Ac02/ComboBox?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)
@@ -135,8 +135,8 @@ namespace ixvizo.WebApi.Ac01
         /// <returns></returns>
         public static DataTable ac02_ComboBoxByAAC201(string dataJson)
         {
-            // The filter value sits inside the JSON, which is passed unescaped in the URL.
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ac01/Ac02/ComboBoxByAAC201?data={0}", dataJson);
+            // The filter value sits inside the JSON, which is passed escaped in the URL.
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ac01/Ac02/ComboBoxByAAC201?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)

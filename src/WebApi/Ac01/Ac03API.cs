@@ -20,9 +20,9 @@ namespace ixvizo.WebApi.Ac01
         /// <returns></returns>
         public static DataTable ac03_Query(string dataJson)
         {
-            // The route is under Ac03, whatever the summary text says. The JSON goes unescaped in
+            // The route is under Ac03, whatever the summary text says. The JSON goes escaped in
             // the query string.
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ac01/Ac03/Query?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ac01/Ac03/Query?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)
@@ -39,7 +39,7 @@ namespace ixvizo.WebApi.Ac01
         public static DataTable ac03_getAAC302(string dataJson)
         {
             // This is a GET lookup. A brace in HOUST would make string.Format throw.
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ac01/Ac03/getAAC302?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ac01/Ac03/getAAC302?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)
@@ -55,7 +55,7 @@ namespace ixvizo.WebApi.Ac01
         public static DataTable Ac03_QueryByAAC302(string dataJson)
         {
             // This is a separate route from ac03_getAAC302, with the same GET shape.
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ac01/Ac03/QueryByAAC302?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ac01/Ac03/QueryByAAC302?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)
@@ -72,7 +72,7 @@ namespace ixvizo.WebApi.Ac01
         public static DataTable ac03_ComboBox(string dataJson)
         {
             // This feeds a drop-down list. A null return leaves it without a data source.
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ac01/Ac03/ComboBox?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ac01/Ac03/ComboBox?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)
@@ -92,7 +92,7 @@ namespace ixvizo.WebApi.Ac01
             // The body is raw UTF-8 bytes with no Content-Type header. The same JSON is repeated
             // in the URL.
             System.Net.Http.ByteArrayContent byteContent = new System.Net.Http.ByteArrayContent(Encoding.UTF8.GetBytes(dataJson));
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ac01/Ac03/Insert?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ac01/Ac03/Insert?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             // This blocks until the reply arrives. Network failures throw as an
             // AggregateException.
@@ -113,7 +113,7 @@ namespace ixvizo.WebApi.Ac01
             // The edit sends the JSON in both the body and the query string, so both carry the
             // full record.
             System.Net.Http.ByteArrayContent byteContent = new System.Net.Http.ByteArrayContent(Encoding.UTF8.GetBytes(dataJson));
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ac01/Ac03/Update?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ac01/Ac03/Update?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             // The table returned for a success status is built from the server reply as is.
             HttpResponseMessage response = client.PostAsync(usrl, byteContent).Result;

@@ -18,8 +18,8 @@ namespace ixvizo.WebApi.Ad01
         /// <returns></returns>
         public static DataTable ad01_Query(string dataJson)
         {
-            // dataJson is concatenated into the URL without escaping.
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ad01/Ad01/Query?data={0}", dataJson);
+            // dataJson is escaped into the URL.
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ad01/Ad01/Query?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)
@@ -33,7 +33,7 @@ namespace ixvizo.WebApi.Ad01
         /// </summary>
         public static DataTable ad01_QueryByAAF003(string dataJson)
         {
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ad01/Ad01/QueryByAAF003?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ad01/Ad01/QueryByAAF003?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)
@@ -48,7 +48,7 @@ namespace ixvizo.WebApi.Ad01
         /// </summary>
         public static DataTable ad01_QueryByAAF202(string dataJson)
         {
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ad01/Ad01/QueryByAAF202?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ad01/Ad01/QueryByAAF202?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)

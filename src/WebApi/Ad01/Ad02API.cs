@@ -18,9 +18,9 @@ namespace ixvizo.WebApi.Ad01
         /// <returns></returns>
         public static DataTable ad02_QueryByAAF403(string dataJson)
         {
-            // The JSON is sent unescaped in the data parameter. A null return means the HTTP
+            // The JSON is sent escaped in the data parameter. A null return means the HTTP
             // status was not a success.
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ad01/Ad02/QueryByAAF403?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ad01/Ad02/QueryByAAF403?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)

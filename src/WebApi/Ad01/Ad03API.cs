@@ -20,8 +20,8 @@ namespace ixvizo.WebApi.Ad01
         /// <returns></returns>
         public static DataTable ad03_Query(string dataJson)
         {
-            // This is a GET with the JSON placed in the query string unescaped.
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ad01/Ad03/Query?data={0}", dataJson);
+            // This is a GET with the JSON placed in the query string escaped.
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ad01/Ad03/Query?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)
@@ -41,7 +41,7 @@ namespace ixvizo.WebApi.Ad01
             // The JSON is sent as the UTF-8 body with no Content-Type header, and repeated in the
             // URL on the next line.
             System.Net.Http.ByteArrayContent byteContent = new System.Net.Http.ByteArrayContent(Encoding.UTF8.GetBytes(dataJson));
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ad01/Ad03/Insert?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ad01/Ad03/Insert?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             // This blocks until the server replies. Calling it twice posts two cancellation
             // requests.

@@ -21,8 +21,8 @@ namespace ixvizo.WebApi.Ad01
         public static DataTable ad04_GetZt(string dataJson)
         {
 
-            // This is a GET lookup with the JSON passed unescaped in the data parameter.
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ad01/Ad04/GetZt?data={0}", dataJson);
+            // This is a GET lookup with the JSON passed escaped in the data parameter.
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ad01/Ad04/GetZt?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)
@@ -40,7 +40,7 @@ namespace ixvizo.WebApi.Ad01
         {
             // The JSON travels in both the body and the URL. The body has no Content-Type header.
             System.Net.Http.ByteArrayContent byteContent = new System.Net.Http.ByteArrayContent(Encoding.UTF8.GetBytes(dataJson));
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ad01/Ad04/Begin?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ad01/Ad04/Begin?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             // This blocks the caller until the reply arrives. A non-success status returns null.
             HttpResponseMessage response = client.PostAsync(usrl, byteContent).Result;
@@ -59,7 +59,7 @@ namespace ixvizo.WebApi.Ad01
         {
             // This uses the same request shape as ad04_Begin, against the End route.
             System.Net.Http.ByteArrayContent byteContent = new System.Net.Http.ByteArrayContent(Encoding.UTF8.GetBytes(dataJson));
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ad01/Ad04/End?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ad01/Ad04/End?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             // A network failure throws here as an AggregateException rather than returning null.
             HttpResponseMessage response = client.PostAsync(usrl, byteContent).Result;

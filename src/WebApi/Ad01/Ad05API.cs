@@ -19,9 +19,9 @@ namespace ixvizo.WebApi.Ad01
         public static DataTable ad05_QueryByAAF503(string dataJson)
         {
 
-            // The JSON is concatenated into the URL without escaping. A null return means a
+            // The JSON is escaped into the URL. A null return means a
             // non-success status.
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ad01/Ad05/QueryByAAF503?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ad01/Ad05/QueryByAAF503?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)

@@ -22,7 +22,7 @@ namespace ixvizo.WebApi.Ae01
         {
             // The route segment is lowercase "query" here, while sibling classes use "Query".
             // Whether case matters depends on how the server matches routes.
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ae01/Ae01/query?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ae01/Ae01/query?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)
@@ -40,7 +40,7 @@ namespace ixvizo.WebApi.Ae01
         {
             // A null reply means a non-success HTTP status. Timeouts and DNS failures throw from
             // .Result instead.
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ae01/Ae01/getAAE002?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ae01/Ae01/getAAE002?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)
@@ -62,7 +62,7 @@ namespace ixvizo.WebApi.Ae01
             System.Net.Http.ByteArrayContent byteContent = new System.Net.Http.ByteArrayContent(Encoding.UTF8.GetBytes(dataJson));
             // Because the JSON is also in the URL, a large record makes the URL long as well as
             // the body.
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ae01/Ae01/insert?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ae01/Ae01/insert?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             // The thread blocks here until the server answers.
             HttpResponseMessage response = client.PostAsync(usrl, byteContent).Result;
@@ -78,7 +78,7 @@ namespace ixvizo.WebApi.Ae01
         /// <returns></returns>
         public static DataTable ae01_QueryByAAE002(string dataJson)
         {
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ae01/Ae01/queryByAAE002?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ae01/Ae01/queryByAAE002?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)
@@ -97,7 +97,7 @@ namespace ixvizo.WebApi.Ae01
             System.Net.Http.ByteArrayContent byteContent = new System.Net.Http.ByteArrayContent(Encoding.UTF8.GetBytes(dataJson));
             // This route differs from the insert only by "Update". Both send the full JSON in the
             // body and again in the query.
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ae01/Ae01/Update?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ae01/Ae01/Update?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.PostAsync(usrl, byteContent).Result;
             if (!response.IsSuccessStatusCode)
@@ -116,7 +116,7 @@ namespace ixvizo.WebApi.Ae01
         {
             // The results of this call and of ae01_ComboBoxByAAE001 feed drop-down lists. A null
             // return leaves the list with no data source.
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ae01/Ae01/ComboBox?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ae01/Ae01/ComboBox?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)
@@ -132,8 +132,8 @@ namespace ixvizo.WebApi.Ae01
         /// <returns></returns>
         public static DataTable ae01_ComboBoxByAAE001(string dataJson)
         {
-            // The filter value travels inside the unescaped JSON in the data parameter.
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/ae01/Ae01/ComboBoxByAAE001?data={0}", dataJson);
+            // The filter value travels inside the escaped JSON in the data parameter.
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/ae01/Ae01/ComboBoxByAAE001?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)

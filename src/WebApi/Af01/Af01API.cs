@@ -18,7 +18,7 @@ namespace ixvizo.WebApi.Af01
         /// </summary>
         public static DataTable af01_Query(string dataJson)
         {
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/af01/Af01/Query?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/af01/Af01/Query?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)
@@ -32,7 +32,7 @@ namespace ixvizo.WebApi.Af01
         /// </summary>
         public static DataTable af01_QueryByAAF003(string dataJson)
         {
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/af01/Af01/QueryByAAF003?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/af01/Af01/QueryByAAF003?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)
@@ -46,7 +46,7 @@ namespace ixvizo.WebApi.Af01
         /// </summary>
         public static DataTable af01_QueryByAAF003Copy(string dataJson)
         {
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/af01/Af01/QueryByAAF003Copy?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/af01/Af01/QueryByAAF003Copy?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)
@@ -60,7 +60,7 @@ namespace ixvizo.WebApi.Af01
         /// </summary>
         public static DataTable af01_QueryByAAF002(string dataJson)
         {
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/af01/Af01/QueryByAAF002?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/af01/Af01/QueryByAAF002?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)
@@ -74,7 +74,7 @@ namespace ixvizo.WebApi.Af01
         /// </summary>
         public static DataTable af01_QueryByAAF202(string dataJson)
         {
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/af01/Af01/QueryByAAF202?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/af01/Af01/QueryByAAF202?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)
@@ -121,7 +121,7 @@ namespace ixvizo.WebApi.Af01
         public static DataTable af01_Cancel(string dataJson)
         {
             System.Net.Http.ByteArrayContent byteContent = new System.Net.Http.ByteArrayContent(Encoding.UTF8.GetBytes(dataJson));
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/af01/Af01/af01_Cancel?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/af01/Af01/af01_Cancel?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.PostAsync(usrl, byteContent).Result;
             if (!response.IsSuccessStatusCode)
@@ -136,7 +136,7 @@ namespace ixvizo.WebApi.Af01
         public static DataTable af01_Js(string dataJson)
         {
             System.Net.Http.ByteArrayContent byteContent = new System.Net.Http.ByteArrayContent(Encoding.UTF8.GetBytes(dataJson));
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/af01/Af01/af01_Js?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/af01/Af01/af01_Js?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.PostAsync(usrl, byteContent).Result;
             if (!response.IsSuccessStatusCode)

@@ -18,7 +18,7 @@ namespace ixvizo.WebApi.Af01
         /// </summary>
         public static DataTable af02_Query(string dataJson)
         {
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/af01/Af02/Query?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/af01/Af02/Query?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)
@@ -32,7 +32,7 @@ namespace ixvizo.WebApi.Af01
         /// </summary>
         public static DataTable af02_QueryByAAF202(string dataJson)
         {
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/af01/Af02/QueryByAAF202?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/af01/Af02/QueryByAAF202?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)
@@ -47,7 +47,7 @@ namespace ixvizo.WebApi.Af01
         public static DataTable af02_Scdzd(string dataJson)
         {
             System.Net.Http.ByteArrayContent byteContent = new System.Net.Http.ByteArrayContent(Encoding.UTF8.GetBytes(dataJson));
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/af01/Af02/af02_Scdzd?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/af01/Af02/af02_Scdzd?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.PostAsync(usrl, byteContent).Result;
             if (!response.IsSuccessStatusCode)
@@ -62,7 +62,7 @@ namespace ixvizo.WebApi.Af01
         public static DataTable af02_CxDzd(string dataJson)
         {
             System.Net.Http.ByteArrayContent byteContent = new System.Net.Http.ByteArrayContent(Encoding.UTF8.GetBytes(dataJson));
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/af01/Af02/af02_CxDzd?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/af01/Af02/af02_CxDzd?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.PostAsync(usrl, byteContent).Result;
             if (!response.IsSuccessStatusCode)
@@ -77,7 +77,7 @@ namespace ixvizo.WebApi.Af01
         public static DataTable af02_Kfp(string dataJson)
         {
             System.Net.Http.ByteArrayContent byteContent = new System.Net.Http.ByteArrayContent(Encoding.UTF8.GetBytes(dataJson));
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/af01/Af02/af02_Kfp?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/af01/Af02/af02_Kfp?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.PostAsync(usrl, byteContent).Result;
             if (!response.IsSuccessStatusCode)

@@ -18,7 +18,7 @@ namespace ixvizo.WebApi.Af01
         /// </summary>
         public static DataTable af03_QueryByAAF202(string dataJson)
         {
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/af01/Af03/QueryByAAF202?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/af01/Af03/QueryByAAF202?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)
@@ -33,7 +33,7 @@ namespace ixvizo.WebApi.Af01
         public static DataTable af03_Sk(string dataJson)
         {
             System.Net.Http.ByteArrayContent byteContent = new System.Net.Http.ByteArrayContent(Encoding.UTF8.GetBytes(dataJson));
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/af01/Af03/af03_Sk?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/af01/Af03/af03_Sk?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.PostAsync(usrl, byteContent).Result;
             if (!response.IsSuccessStatusCode)
@@ -48,7 +48,7 @@ namespace ixvizo.WebApi.Af01
         public static DataTable Af03_SC(string dataJson)
         {
             System.Net.Http.ByteArrayContent byteContent = new System.Net.Http.ByteArrayContent(Encoding.UTF8.GetBytes(dataJson));
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/af01/Af03/Af03_SC?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/af01/Af03/Af03_SC?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.PostAsync(usrl, byteContent).Result;
             if (!response.IsSuccessStatusCode)

@@ -21,9 +21,9 @@ namespace ixvizo.WebApi.Af01
         /// <returns></returns>
         public static DataTable af04_Query(string dataJson)
         {
-            // dataJson is placed into the query string as it stands, with no escaping. Characters
-            // such as '&', '#' or '+' in the JSON change how the server reads the data parameter.
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/af01/Af04/Query?data={0}", dataJson);
+            // dataJson is placed into the query string escaped, so characters such as '&', '#' or
+            // '+' in the JSON reach the server as they are.
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/af01/Af04/Query?data={0}", System.Uri.EscapeDataString(dataJson));
             // A new HttpClient is created on every call and is never disposed, so each request
             // opens its own connection.
             var client = new HttpClient();
@@ -72,7 +72,7 @@ namespace ixvizo.WebApi.Af01
         {
             // The JSON goes in the query string, so its length is bounded by the URL limits of the
             // client and the server.
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/af01/Af04/QueryByAAF403?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/af01/Af04/QueryByAAF403?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)
@@ -93,7 +93,7 @@ namespace ixvizo.WebApi.Af01
             System.Net.Http.ByteArrayContent byteContent = new System.Net.Http.ByteArrayContent(Encoding.UTF8.GetBytes(dataJson));
             // An edit is still a POST, so a repeated call is not guaranteed to be idempotent on
             // the server side.
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/af01/Af04/af04_js?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/af01/Af04/af04_js?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.PostAsync(usrl, byteContent).Result;
             if (!response.IsSuccessStatusCode)
@@ -112,7 +112,7 @@ namespace ixvizo.WebApi.Af01
             // This is a query, yet it uses POST with the JSON in both the body and the URL, unlike
             // af04_QueryByAAF403, which uses GET.
             System.Net.Http.ByteArrayContent byteContent = new System.Net.Http.ByteArrayContent(Encoding.UTF8.GetBytes(dataJson));
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/af01/Af04/Af04_Query2ByAAF403?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/af01/Af04/Af04_Query2ByAAF403?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             // The return value is a table even for this lookup. An empty match comes back as
             // whatever JsonToDataTable builds from the reply, not as null.

@@ -19,9 +19,9 @@ namespace ixvizo.WebApi.Af01
         /// <returns></returns>
         public static DataTable af05_Query(string dataJson)
         {
-            // dataJson goes into the URL without escaping, so reserved URL characters in the JSON
-            // alter the query.
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/af01/Af05/Query?data={0}", dataJson);
+            // dataJson goes into the URL escaped, so reserved URL characters in the JSON reach
+            // the server as they are.
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/af01/Af05/Query?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             // This call blocks until the reply arrives. It returns null only on a non-success
             // status; connection errors throw instead.
@@ -63,8 +63,8 @@ namespace ixvizo.WebApi.Af01
         /// <returns></returns>
         public static DataTable af05_QueryByAAF503(string dataJson)
         {
-            // This is a GET lookup. The JSON is carried unescaped in the data parameter.
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/af01/Af05/QueryByAAF503?data={0}", dataJson);
+            // This is a GET lookup. The JSON is carried escaped in the data parameter.
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/af01/Af05/QueryByAAF503?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)

@@ -18,7 +18,7 @@ namespace ixvizo.WebApi.Cd01
         /// </summary>
         public static DataTable cd01_Query(string dataJson)
         {
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/cd01/Cd01/Query?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/cd01/Cd01/Query?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)

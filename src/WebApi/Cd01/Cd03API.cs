@@ -19,7 +19,7 @@ namespace ixvizo.WebApi.Cd01
         public static DataTable Cd03_Insert(string dataJson)
         {
             System.Net.Http.ByteArrayContent byteContent = new System.Net.Http.ByteArrayContent(Encoding.UTF8.GetBytes(dataJson));
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/cd01/Cd03/Insert?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/cd01/Cd03/Insert?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.PostAsync(usrl, byteContent).Result;
             if (!response.IsSuccessStatusCode)
@@ -33,7 +33,7 @@ namespace ixvizo.WebApi.Cd01
         /// </summary>
         public static DataTable cd03_Query(string dataJson)
         {
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/cd01/Cd03/Query?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/cd01/Cd03/Query?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)

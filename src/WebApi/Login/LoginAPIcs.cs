@@ -18,7 +18,7 @@ namespace ixvizo.WebApi.Login
         /// </summary>
         public static DataTable LoginAdmin(string dataJson)
         {
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/login/Login/LoginAdmin?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/login/Login/LoginAdmin?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)
@@ -32,7 +32,7 @@ namespace ixvizo.WebApi.Login
         /// </summary>
         public static DataTable Login(string dataJson)
         {
-            string usrl = string.Format(Gloable.HOUST + "/winfrom/login/Login/Login?data={0}", dataJson);
+            string usrl = string.Format(Gloable.HOUST + "/winfrom/login/Login/Login?data={0}", System.Uri.EscapeDataString(dataJson));
             var client = new HttpClient();
             HttpResponseMessage response = client.GetAsync(usrl).Result;
             if (!response.IsSuccessStatusCode)
