@@ -198,7 +198,7 @@ namespace Tests
         }
 
         [Fact]
-        public void CopiedAndAddedLinesAreRealRowsWhoseFirstQuantityGivesTheAmount()
+        public void CopiedAndAddedLinesAreRealRowsAndARefusedSaveKeepsTheNote()
         {
             string copied = Product("3"), added = Product("2.50");
             string number = Sale(Customer(), Today(), copied, "4", "3");
@@ -212,6 +212,21 @@ namespace Tests
                     DataGridViewRow line = Stub.AddProduct(form, "Ab01_GridView", "AAB002", added, "Ad01GridView", "AAD002");
                     Assert.False(line.IsNewRow);
                     Assert.Equal(25f, Amount(form, line, "10"));
+                    // A save the server refuses (here a login that has lapsed) leaves the note as it was.
+                    form.Controls.Find("AAF004", true)[0].Text = "客户";
+                    form.Controls.Find("AAF010", true)[0].Text = "制单";
+                    string stamp = UserLogin.AAA010;
+                    UserLogin.AAA010 = "stale";
+                    Stub.Press(form, "but_Save_Click");
+                    Assert.False(form.Controls.Find("but_pring", true)[0].Visible);
+                    UserLogin.AAA010 = stamp;
+                    Stub.Press(form, "but_Save_Click");
+                    string saved = form.Controls.Find("AAF003", true)[0].Text;
+                    Assert.True(form.Controls.Find("but_pring", true)[0].Visible);
+                    UserLogin.AAA010 = "stale";
+                    Stub.Press(form, "but_Save_Click");
+                    Assert.Equal(saved, form.Controls.Find("AAF003", true)[0].Text);
+                    UserLogin.AAA010 = stamp;
                 }
         }
 

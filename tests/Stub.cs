@@ -81,18 +81,24 @@ namespace Tests
             form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, e });
         }
 
+        /// <summary>Calls a screen's button handler, answering its message boxes with OK.</summary>
+        public static void Press(Form form, string handler)
+        {
+            using (var answer = new Timer { Interval = 50 })
+            {
+                answer.Tick += (s, e) => { foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) open.Close(); };
+                answer.Start();
+                Raise(form, handler, EventArgs.Empty);
+            }
+        }
+
         /// <summary>Picks the product in a screen's product list and presses 添加产品, answering its
         /// message boxes with OK; returns the line that now holds the product.</summary>
         public static DataGridViewRow AddProduct(Form form, string list, string key, string number, string grid, string column)
         {
             var products = (DataGridView)form.Controls.Find(list, true)[0];
             products.CurrentCell = products.Rows.Cast<DataGridViewRow>().Single(r => number.Equals(r.Cells[key].Value)).Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-            using (var answer = new Timer { Interval = 50 })
-            {
-                answer.Tick += (s, e) => { foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) open.Close(); };
-                answer.Start();
-                Raise(form, "but_AddProduct_Click", EventArgs.Empty);
-            }
+            Press(form, "but_AddProduct_Click");
             return ((DataGridView)form.Controls.Find(grid, true)[0]).Rows.Cast<DataGridViewRow>().Single(r => number.Equals(r.Cells[column].Value));
         }
 

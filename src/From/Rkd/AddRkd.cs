@@ -498,10 +498,17 @@ namespace ixvizo.From.Rkd
            
 
             }));
-            // The service returns the note number, and it is kept for later saves and printing.
-            AAF403.Text = dataTable.Rows[0]["AAF403"].ToString();
             var codes= dataTable.Rows[0]["codes"].ToString();
             MessageBox.Show(dataTable.Rows[0]["message"].ToString());
+            // A refused save leaves the note number, printing and the supplier as they were.
+            if (codes != "NOERROR")
+            {
+                Application.DoEvents();
+                but_Save.Enabled = true;
+                return;
+            }
+            // The service returns the note number, and it is kept for later saves and printing.
+            AAF403.Text = dataTable.Rows[0]["AAF403"].ToString();
             but_pring.Visible = true;
             Application.DoEvents();
             but_Save.Enabled = true;

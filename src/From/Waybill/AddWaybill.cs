@@ -496,12 +496,19 @@ namespace ixvizo.From.Waybill
             af1dic.Add("ad01", listdic);
             string jsonAf01 = JsonDTB.SerializeDictionaryToJsonString(af1dic);
             DataTable dtAf01 = Af01API.af01_Insert(jsonAf01);
-            // The server returns the note number. Keeping it in AAF003 lets printing and any later
-            // save refer to the same note.
-            AAF003.Text = dtAf01.Rows[0]["AAF003"].ToString();
             string codes = dtAf01.Rows[0]["codes"].ToString();
             string message = dtAf01.Rows[0]["message"].ToString();
             MessageBox.Show(message);
+            // A refused save leaves the note number, printing and the customer as they were.
+            if (codes != "NOERROR")
+            {
+                Application.DoEvents();
+                but_Save.Enabled = true;
+                return;
+            }
+            // The server returns the note number. Keeping it in AAF003 lets printing and any later
+            // save refer to the same note.
+            AAF003.Text = dtAf01.Rows[0]["AAF003"].ToString();
             but_pring.Visible = true;
             Application.DoEvents();
             but_Save.Enabled = true;

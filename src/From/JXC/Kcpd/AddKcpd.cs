@@ -288,12 +288,19 @@ namespace ixvizo.From.JXC.Kcpd
                     list
                 }
             }));
+            string codes = dataTable.Rows[0]["codes"].ToString();
+            MessageBox.Show(dataTable.Rows[0]["message"].ToString());
+            // A refused save leaves the sheet number and printing as they were.
+            if (codes != "NOERROR")
+            {
+                Application.DoEvents();
+                this.but_Save.Enabled = true;
+                return;
+            }
             // The sheet number returned by the service is written back to the read-only AAF503
             // box. The print screen later opens by that number.
             this.AAF503.Text = dataTable.Rows[0]["AAF503"].ToString();
-            dataTable.Rows[0]["codes"].ToString();
-            MessageBox.Show(dataTable.Rows[0]["message"].ToString());
-            // The Print button is hidden until after the first response, so a sheet can only be
+            // The Print button is hidden until after the first accepted save, so a sheet can only be
             // printed once it has a number.
             this.but_pring.Visible = true;
             Application.DoEvents();

@@ -198,11 +198,18 @@ namespace ixvizo.From.JXC.Kcpd
                       })
 
                );
+            string codes = dtaf05.Rows[0]["codes"].ToString();
+            MessageBox.Show(dtaf05.Rows[0]["message"].ToString());
+            // A refused save leaves the sheet number and printing as they were.
+            if (codes != "NOERROR")
+            {
+                Application.DoEvents();
+                but_Save.Enabled = true;
+                return;
+            }
             // The service returns the sheet number and the form shows it. Printing then uses this
             // returned value.
             AAF503.Text = dtaf05.Rows[0]["AAF503"].ToString();
-            string codes = dtaf05.Rows[0]["codes"].ToString();//此项是作废数据编号
-            MessageBox.Show(dtaf05.Rows[0]["message"].ToString());
             // Printing is offered only after a save succeeds, since PkdPrint is opened with the
             // saved sheet number.
             but_pring.Visible = true;

@@ -244,14 +244,18 @@ namespace ixvizo.From.Agent.JXC.Waybill
                 { "ad01" , list },
             });          
             DataTable dt = Af01API.Af01_InsertTD(json);
+            string JsonRet = dt.Rows[0]["codes"].ToString();
+            MessageBox.Show(dt.Rows[0]["message"].ToString());
+            // A refused save leaves the order number, printing and the customer as they were.
+            if (JsonRet != "NOERROR")
+            {
+                Application.DoEvents();
+                this.but_Save.Enabled = true;
+                return;
+            }
             // The order number returned by the service replaces the one shown. Printing uses this
             // number, which is why the print button only becomes visible after a save.
             AAF003.Text = dt.Rows[0]["AAF003"].ToString();
-
-
-
-            string JsonRet = dt.Rows[0]["codes"].ToString();
-            MessageBox.Show(dt.Rows[0]["message"].ToString());
             this.but_pring.Visible = true;
             Application.DoEvents();
             this.but_Save.Enabled = true;
