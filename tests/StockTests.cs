@@ -200,6 +200,13 @@ namespace Tests
             {
                 form.Show();
                 Assert.False(Stub.AddProduct(form, "Ab02_GridView", "AAB202", added, "Ad05GridView", "AAD502").IsNewRow);
+                // With a search that finds nothing, 添加产品 adds nothing.
+                form.Controls.Find("Q_AAB203", true)[0].Text = "无此商品" + Unique();
+                Stub.Raise(form, "but_query_Click", EventArgs.Empty);
+                var lines = (DataGridView)form.Controls.Find("Ad05GridView", true)[0];
+                int count = lines.Rows.Count;
+                Stub.Press(form, "but_AddProduct_Click");
+                Assert.Equal(count, lines.Rows.Count);
             }
         }
 

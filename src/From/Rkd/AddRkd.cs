@@ -295,7 +295,8 @@ namespace ixvizo.From.Rkd
         private void but_AddProduct_Click(object sender, EventArgs e)
         {
 
-
+            // Nothing is added unless a product row is current, not the list's empty new-row line.
+            if (Ab01_GridView.CurrentRow == null || Ab01_GridView.CurrentRow.IsNewRow) return;
             MessageBox.Show(Ab01_GridView.CurrentRow.Cells["AAB003"].Value.ToString());
 
             foreach (DataGridViewRow dgr in Ad02GridView.Rows)

@@ -370,7 +370,8 @@ namespace ixvizo.From.Waybill
         //双击商品列表中的产品添加到列表中
         private void Ab01_GridView_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-
+            // Nothing is added unless a product row is current, not the list's empty new-row line.
+            if (Ab01_GridView.CurrentRow == null || Ab01_GridView.CurrentRow.IsNewRow) return;
             MessageBox.Show(Ab01_GridView.CurrentRow.Cells["AAB003"].Value.ToString());
             foreach (DataGridViewRow dr in Ad01GridView.Rows)
             {
@@ -554,6 +555,8 @@ namespace ixvizo.From.Waybill
 
         private void but_AddProduct_Click(object sender, EventArgs e)
         {
+            // Nothing is added unless a product row is current, not the list's empty new-row line.
+            if (Ab01_GridView.CurrentRow == null || Ab01_GridView.CurrentRow.IsNewRow) return;
             MessageBox.Show(Ab01_GridView.CurrentRow.Cells["AAB003"].Value.ToString());
             foreach (DataGridViewRow dr in Ad01GridView.Rows)
             {

@@ -86,6 +86,8 @@ namespace ixvizo.From.JXC.Kcpd
         }
         private void but_AddProduct_Click(object sender, EventArgs e)
         {
+            // Nothing is added unless a product row is current, not the list's empty new-row line.
+            if (this.Ab02_GridView.CurrentRow == null || this.Ab02_GridView.CurrentRow.IsNewRow) return;
             MessageBox.Show(this.Ab02_GridView.CurrentRow.Cells["AAB203"].Value.ToString());
             foreach (DataGridViewRow dataGridViewRow in (IEnumerable)this.Ad05GridView.Rows)
             {
@@ -194,8 +196,8 @@ namespace ixvizo.From.JXC.Kcpd
                         this.but_Save.Enabled = true;
                         return;
                     }
-                    // This ToString chain has no null checks except on AAD510 and AAD511. It
-                    // relies on shortage and surplus having been filled by the cell-edit handler.
+                    // Shortage and surplus stay empty where the cell-edit handler had no system
+                    // stock to count against; they are sent as "", like AAD510 and AAD511.
                     Dictionary<string, string> item = new Dictionary<string, string>
                     {
                         {
@@ -232,11 +234,11 @@ namespace ixvizo.From.JXC.Kcpd
                         },
                         {
                             "AAD508",
-                            dataGridViewRow.Cells["AAD508"].Value.ToString()
+                            (dataGridViewRow.Cells["AAD508"].Value != null) ? dataGridViewRow.Cells["AAD508"].Value.ToString() : "".ToString()
                         },
                         {
                             "AAD509",
-                            dataGridViewRow.Cells["AAD509"].Value.ToString()
+                            (dataGridViewRow.Cells["AAD509"].Value != null) ? dataGridViewRow.Cells["AAD509"].Value.ToString() : "".ToString()
                         },
                         {
                             "AAD510",

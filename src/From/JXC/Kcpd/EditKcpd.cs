@@ -93,6 +93,8 @@ namespace ixvizo.From.JXC.Kcpd
         #region 添加产品
         private void but_AddProduct_Click(object sender, EventArgs e)
         {
+            // Nothing is added unless a product row is current, not the list's empty new-row line.
+            if (Ab02_GridView.CurrentRow == null || Ab02_GridView.CurrentRow.IsNewRow) return;
             MessageBox.Show(Ab02_GridView.CurrentRow.Cells["AAB203"].Value.ToString());
 
 
@@ -167,8 +169,8 @@ namespace ixvizo.From.JXC.Kcpd
                        { "AAD505",item.Cells["AAD505"].Value.ToString()},
                        { "AAD506",item.Cells["AAD506"].Value.ToString()},
                        { "AAD507",item.Cells["AAD507"].Value.ToString()},
-                       { "AAD508",item.Cells["AAD508"].Value.ToString()},
-                       { "AAD509",item.Cells["AAD509"].Value.ToString()},
+                       { "AAD508",item.Cells["AAD508"].Value != null ?item.Cells["AAD508"].Value.ToString() : "".ToString()},
+                       { "AAD509",item.Cells["AAD509"].Value != null ?item.Cells["AAD509"].Value.ToString() : "".ToString()},
                        { "AAD510",item.Cells["AAD510"].Value != null ?item.Cells["AAD510"].Value.ToString() : "".ToString()},
                        { "AAD511",  item.Cells["AAD511"].Value != null ?item.Cells["AAD511"].Value.ToString() : "".ToString()}
                     };

@@ -312,8 +312,9 @@ namespace ixvizo.From.Agent.JXC.Waybill
         /* 添加产品 */
         private void but_AddProduct_Click(object sender, EventArgs e)
         {
-            // The selected product row supplies every field; if no row is current, CurrentRow is
-            // null.
+            // The selected product row supplies every field; nothing is added unless a product row
+            // is current, not the list's empty new-row line.
+            if (Ab01_GridView.CurrentRow == null || Ab01_GridView.CurrentRow.IsNewRow) return;
             MessageBox.Show(Ab01_GridView.CurrentRow.Cells["AAB003"].Value.ToString());
             foreach (DataGridViewRow row in Ad01GridView.Rows)
             {
