@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -220,6 +221,17 @@ namespace Tests
             Stub.Opens(() => new ixvizo.From.JXC.Kcpd.AddKcpd("0"));
             Stub.Opens(() => new ixvizo.From.JXC.Kcpd.EditKcpd("1", "0"));
             Stub.Opens(() => new ixvizo.From.JXC.Kcxx.QueryKcxx());
+            // Dates picked in the count-sheet list stand when focus comes back to their group.
+            using (var form = new ixvizo.From.JXC.Kcpd.QueryKcpd())
+            {
+                form.Show();
+                MethodInfo enter = typeof(Control).GetMethod("OnEnter", BindingFlags.NonPublic | BindingFlags.Instance);
+                var begin = (DateTimePicker)form.Controls.Find("begin_AAF502", true)[0];
+                enter.Invoke(form.Controls.Find("groupBox1", true)[0], new object[] { EventArgs.Empty });
+                begin.Value = new DateTime(2020, 1, 1);
+                enter.Invoke(form.Controls.Find("groupBox1", true)[0], new object[] { EventArgs.Empty });
+                Assert.Equal(new DateTime(2020, 1, 1), begin.Value.Date);
+            }
             string product = Product(), sheet = null;
             string number = (string)SaveNote("", Supplier(), product, 2, "1")["AAF403"];
             Counting(() => sheet = (string)SaveSheet("", product, 2, 2)["AAF503"]);

@@ -219,11 +219,12 @@ namespace ixvizo.From.JXC.Kcpd
         }
 
         /// <summary>
-        /// Runs every time focus enters the group, not just once, so the date range is reset to the
-        /// last month each time the user returns to it.
+        /// Sets the date range to the last month the first time focus enters the group, then
+        /// unhooks itself, so the dates the user picks stand when focus comes back.
         /// </summary>
         private void groupBox1_Enter(object sender, EventArgs e)
         {
+            groupBox1.Enter -= new EventHandler(groupBox1_Enter);
             begin_AAF502.Value = DateTime.Now.AddMonths(-1);
             // Assigning the full date-time string sets the picker value; only the date part shows
             // because of the custom format.
