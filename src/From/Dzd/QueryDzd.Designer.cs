@@ -466,7 +466,7 @@ namespace ixvizo.From.Dzd
             // AAF212
             // 
             this.AAF212.DataPropertyName = "AAF212";
-            dataGridViewCellStyle4.Format = "yyyy-MM-dd hh:mm:ss";
+            dataGridViewCellStyle4.Format = "yyyy-MM-dd HH:mm:ss";
             this.AAF212.DefaultCellStyle = dataGridViewCellStyle4;
             this.AAF212.HeaderText = "操作时间";
             this.AAF212.Name = "AAF212";

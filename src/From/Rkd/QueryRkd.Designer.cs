@@ -619,7 +619,7 @@ namespace ixvizo.From.Rkd
             // AAF412
             // 
             this.AAF412.DataPropertyName = "AAF412";
-            dataGridViewCellStyle2.Format = "yyyy-MM-dd hh:mm:ss";
+            dataGridViewCellStyle2.Format = "yyyy-MM-dd HH:mm:ss";
             dataGridViewCellStyle2.NullValue = null;
             this.AAF412.DefaultCellStyle = dataGridViewCellStyle2;
             this.AAF412.HeaderText = "制单日期";

@@ -822,7 +822,7 @@ namespace ixvizo.From.Waybill
 			this.AAF010.Name = "AAF010";
 			this.AAF010.ReadOnly = true;
 			this.AAF012.DataPropertyName = "AAF012";
-			dataGridViewCellStyle2.Format = "yyyy-MM-dd hh:mm:ss";
+			dataGridViewCellStyle2.Format = "yyyy-MM-dd HH:mm:ss";
 			dataGridViewCellStyle2.NullValue = null;
 			this.AAF012.DefaultCellStyle = dataGridViewCellStyle2;
 			this.AAF012.HeaderText = "制单日期";
