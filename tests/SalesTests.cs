@@ -211,7 +211,7 @@ namespace Tests
                         Assert.Equal(copied + "|4", lines.Rows[0].Cells["AAD002"].Value + "|" + lines.Rows[0].Cells["AAD006"].Value);
                     DataGridViewRow line = Stub.AddProduct(form, "Ab01_GridView", "AAB002", added, "Ad01GridView", "AAD002");
                     Assert.False(line.IsNewRow);
-                    Assert.Equal(25f, Amount(form, line, "10"));
+                    Assert.Equal(25.00m, Amount(form, line, "10"));
                     // With a search that finds nothing, 添加产品 adds nothing.
                     form.Controls.Find("Q_AAB003", true)[0].Text = "无此商品" + Unique();
                     Stub.Raise(form, "but_Ab01_QueryByAAB003_Click", EventArgs.Empty);

@@ -365,7 +365,7 @@ namespace ixvizo.From.Rkd
 
                 var AAD206 = Ad02GridView.Rows[e.RowIndex].Cells["AAD206"].Value.ToString();
                 var AAD207 = Ad02GridView.Rows[e.RowIndex].Cells["AAD207"].Value.ToString();
-                var AAD208= System.Convert.ToInt32(AAD206) * float.Parse(AAD207);
+                var AAD208= System.Convert.ToInt32(AAD206) * decimal.Parse(AAD207);
                 Ad02GridView.Rows[e.RowIndex].Cells["AAD208"].Value = AAD208;
 
             }

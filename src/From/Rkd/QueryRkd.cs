@@ -119,7 +119,7 @@ namespace ixvizo.From.Rkd
                 return;
             }
 
-            but_Query.Enabled = false;
+            but_Detail.Enabled = false;
 
             String aad_json = JsonDTB.SerializeDictionaryToJsonString(new Dictionary<String, String>
             {
@@ -137,7 +137,7 @@ namespace ixvizo.From.Rkd
 
 
 
-            but_Query.Enabled = true;
+            but_Detail.Enabled = true;
         }
         #endregion
         #region  入库单管理是否启用

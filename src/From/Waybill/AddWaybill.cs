@@ -332,7 +332,7 @@ namespace ixvizo.From.Waybill
 
                     // Quantity must pass IsNumeric, because Int32.Parse below would throw on a
                     // decimal such as 2.5. Price may pass either check because it goes through
-                    // float.Parse.
+                    // decimal.Parse.
                     if (!RegexCheck.IsNumeric(Ad01GridView.Rows[e.RowIndex].Cells["AAD006"].Value.ToString()))
                     {
                         MessageBox.Show("数量输入不正确！");
@@ -360,9 +360,9 @@ namespace ixvizo.From.Waybill
                     }
                     String AAD006 = Ad01GridView.Rows[e.RowIndex].Cells["AAD006"].Value.ToString();
                     String AAD007 = Ad01GridView.Rows[e.RowIndex].Cells["AAD007"].Value.ToString();
-                    // Amount is quantity times unit price in float. For example, 3 × 12.5 gives
+                    // Amount is quantity times unit price in decimal. For example, 3 × 12.5 gives
                     // 37.5.
-                    float sum = (Int32.Parse(AAD006)) * float.Parse(AAD007);
+                    decimal sum = (Int32.Parse(AAD006)) * decimal.Parse(AAD007);
                     Ad01GridView.Rows[e.RowIndex].Cells["AAD008"].Value = sum;
                 }
         }

@@ -498,9 +498,9 @@ namespace ixvizo.From.Agent.JXC.Waybill
                 }
                 String AAD006 = Ad01GridView.Rows[e.RowIndex].Cells["AAD006"].Value.ToString();
                 String AAD007 = Ad01GridView.Rows[e.RowIndex].Cells["AAD007"].Value.ToString();
-                // Quantity is parsed as an integer and price as a float. For example, quantity 3
+                // Quantity is parsed as an integer and price as a decimal. For example, quantity 3
                 // and price 12.5 give an amount of 37.5, which is stored in AAD008.
-                float total = int.Parse(AAD006) * float.Parse(AAD007);
+                decimal total = int.Parse(AAD006) * decimal.Parse(AAD007);
                 Ad01GridView.Rows[e.RowIndex].Cells["AAD008"].Value = total;
             }
         }
