@@ -146,6 +146,15 @@ namespace Tests
             };
             foreach (Func<Form> make in screens)
                 using (Form form = make()) Assert.NotNull(form);
+            // A double-click on the blank entry row of the customer or product list is refused.
+            foreach (var list in new[] { Tuple.Create<Form, string>(new ixvizo.From.Custom.QueryCustom(), "CustomDataGrid"), Tuple.Create<Form, string>(new ixvizo.From.Product.QueryProduct(), "ProductGridView") })
+                using (Form form = list.Item1)
+                {
+                    form.Show();
+                    var grid = (DataGridView)form.Controls.Find(list.Item2, true)[0];
+                    grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                    Stub.Press(form, list.Item2 + "_CellContentDoubleClick", new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, grid.NewRowIndex));
+                }
         }
     }
 }

@@ -81,14 +81,14 @@ namespace Tests
             form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, e });
         }
 
-        /// <summary>Calls a screen's button handler, answering its message boxes with OK.</summary>
-        public static void Press(Form form, string handler)
+        /// <summary>Calls a screen's button or grid handler, answering its message boxes with OK.</summary>
+        public static void Press(Form form, string handler, EventArgs e = null)
         {
             using (var answer = new Timer { Interval = 50 })
             {
-                answer.Tick += (s, e) => { foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) open.Close(); };
+                answer.Tick += (s, a) => { foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) open.Close(); };
                 answer.Start();
-                Raise(form, handler, EventArgs.Empty);
+                Raise(form, handler, e ?? EventArgs.Empty);
             }
         }
 

@@ -112,6 +112,12 @@ namespace ixvizo.From.Product
         // Gérer l'événement de double clic sur les lignes du tableau DataGridView
         private void ProductGridView_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            // The new-row line or a row with no number is refused, as the edit button refuses it.
+            if (ProductGridView.CurrentRow == null || ProductGridView.CurrentRow.Cells["AAB002"].Value == null || ProductGridView.CurrentRow.Cells["AAB002"].Value.ToString() == "")
+            {
+                MessageBox.Show("请选择要一条记录！");
+                return;
+            }
             //  Afficher la page pour modifier le produit
             EditProduct editproduct = new EditProduct(ProductGridView.CurrentRow.Cells["AAB002"].Value.ToString())
             {
