@@ -212,12 +212,7 @@ namespace Tests
                     DataGridViewRow line = Stub.AddProduct(form, "Ab01_GridView", "AAB002", added, "Ad01GridView", "AAD002");
                     Assert.False(line.IsNewRow);
                     Assert.Equal(25.00m, Amount(form, line, "10"));
-                    // With a search that finds nothing, 添加产品 adds nothing.
-                    form.Controls.Find("Q_AAB003", true)[0].Text = "无此商品" + Unique();
-                    Stub.Raise(form, "but_Ab01_QueryByAAB003_Click", EventArgs.Empty);
-                    int count = lines.Rows.Count;
-                    Stub.Press(form, "but_AddProduct_Click");
-                    Assert.Equal(count, lines.Rows.Count);
+                    Stub.AddFromAnEmptySearch(form, "Q_AAB003", "but_Ab01_QueryByAAB003_Click", "Ad01GridView");
                     // A save the server refuses (here a login that has lapsed) leaves the note as it was.
                     form.Controls.Find("AAF004", true)[0].Text = "客户";
                     form.Controls.Find("AAF010", true)[0].Text = "制单";

@@ -201,13 +201,7 @@ namespace Tests
             {
                 form.Show();
                 Assert.False(Stub.AddProduct(form, "Ab02_GridView", "AAB202", added, "Ad05GridView", "AAD502").IsNewRow);
-                // With a search that finds nothing, 添加产品 adds nothing.
-                form.Controls.Find("Q_AAB203", true)[0].Text = "无此商品" + Unique();
-                Stub.Raise(form, "but_query_Click", EventArgs.Empty);
-                var lines = (DataGridView)form.Controls.Find("Ad05GridView", true)[0];
-                int count = lines.Rows.Count;
-                Stub.Press(form, "but_AddProduct_Click");
-                Assert.Equal(count, lines.Rows.Count);
+                Stub.AddFromAnEmptySearch(form, "Q_AAB203", "but_query_Click", "Ad05GridView");
             }
         }
 
@@ -226,10 +220,11 @@ namespace Tests
             {
                 form.Show();
                 MethodInfo enter = typeof(Control).GetMethod("OnEnter", BindingFlags.NonPublic | BindingFlags.Instance);
+                Control group = form.Controls.Find("groupBox1", true)[0];
                 var begin = (DateTimePicker)form.Controls.Find("begin_AAF502", true)[0];
-                enter.Invoke(form.Controls.Find("groupBox1", true)[0], new object[] { EventArgs.Empty });
+                enter.Invoke(group, new object[] { EventArgs.Empty });
                 begin.Value = new DateTime(2020, 1, 1);
-                enter.Invoke(form.Controls.Find("groupBox1", true)[0], new object[] { EventArgs.Empty });
+                enter.Invoke(group, new object[] { EventArgs.Empty });
                 Assert.Equal(new DateTime(2020, 1, 1), begin.Value.Date);
             }
             string product = Product(), sheet = null;

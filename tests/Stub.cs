@@ -102,6 +102,18 @@ namespace Tests
             return ((DataGridView)form.Controls.Find(grid, true)[0]).Rows.Cast<DataGridViewRow>().Single(r => number.Equals(r.Cells[column].Value));
         }
 
+        /// <summary>Searches a screen's product list for a product that doesn't exist and presses
+        /// 添加产品: the note's lines must stay as they were.</summary>
+        public static void AddFromAnEmptySearch(Form form, string box, string query, string grid)
+        {
+            form.Controls.Find(box, true)[0].Text = "无此商品" + Guid.NewGuid().ToString("N");
+            Raise(form, query, EventArgs.Empty);
+            var lines = (DataGridView)form.Controls.Find(grid, true)[0];
+            int count = lines.Rows.Count;
+            Press(form, "but_AddProduct_Click");
+            Assert.Equal(count, lines.Rows.Count);
+        }
+
         public static string Json(Dictionary<string, object> values)
         {
             return JsonDTB.SerializeDictionaryToJsonString(values);
