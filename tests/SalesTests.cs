@@ -240,7 +240,18 @@ namespace Tests
             using (new ixvizo.From.Agent.JXC.Waybill.IxvizoSk(number, "6.00", "订单") { StartPosition = FormStartPosition.CenterScreen }) { }
             using (new ixvizo.From.Waybill.AddWaybill("") { StartPosition = FormStartPosition.CenterScreen }) { }
             using (new ixvizo.From.Waybill.AddWaybill(number) { StartPosition = FormStartPosition.CenterScreen }) { }
-            using (new ixvizo.From.Waybill.QueryWaybill { StartPosition = FormStartPosition.CenterScreen }) { }
+            using (var list = new ixvizo.From.Waybill.QueryWaybill { StartPosition = FormStartPosition.CenterScreen })
+            {
+                // 撤销 before a query, and on the blank entry row after one, is refused and leaves the button on.
+                list.Show();
+                Stub.Press(list, "but_cx_Click");
+                Stub.Press(list, "but_Query_Click");
+                var notes = (DataGridView)list.Controls.Find("Af01GridView", true)[0];
+                Assert.True(notes.Rows.Count > 1);
+                notes.CurrentCell = notes.Rows[notes.Rows.Count - 1].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                Stub.Press(list, "but_cx_Click");
+                Assert.True(list.Controls.Find("but_cx", true)[0].Enabled);
+            }
             using (var td = new ixvizo.From.Agent.JXC.Waybill.AddTD { StartPosition = FormStartPosition.CenterScreen })
             {
                 ((RadioButton)td.Controls.Find("ls", true)[0]).Checked = true;

@@ -189,10 +189,12 @@ namespace ixvizo.From.Waybill
 			{
 				MessageBox.Show("盘库中不能进行操作！");
 			}
+			else if (this.Af01GridView.RowCount <= 1 || this.Af01GridView.CurrentRow.Cells["AAF003"].Value == null || this.Af01GridView.CurrentRow.Cells["AAF003"].Value.ToString() == "")
+			{
+				MessageBox.Show("请选择一条送货单号！");
+			}
 			else
 			{
-				// Unlike the other actions, this one does not check for an empty grid or an empty
-				// AAF003 first. It assumes CurrentRow is a result row with a value.
 				this.but_cx.Enabled = false;
 				string paramJsonStr = JsonDTB.SerializeDictionaryToJsonString<string, string>(new Dictionary<string, string>
 				{
