@@ -176,7 +176,6 @@ namespace Tests
             Assert.Contains(Ab02API.ab02_QueryByAAB203(J("AAB203", null)).Rows.Cast<DataRow>(), r => (string)r["AAB202"] == product);
         }
 
-
         [Fact]
         public void EditScreensShowTheSavedLinesAndAddProductsAsRealRows()
         {
