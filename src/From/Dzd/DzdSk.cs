@@ -26,7 +26,7 @@ namespace ixvizo.From.Dzd
         {
             Af03_QueryByAAF202();
             // Defaults the discount to zero so a save without a discount still sends a number.
-            in_AAF307.Text = (0).ToString();
+            in_AAF307.Text = "0";
             in_AAF304.Value = DateTime.Now;
         }
         #region Af03_QueryByAAF202-根据AAF202查询

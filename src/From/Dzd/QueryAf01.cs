@@ -65,7 +65,6 @@ namespace ixvizo.From.Dzd
             {
                 return big;
             }
-            string tx = pr[0]["AAC003"].ToString();
             object[] x_ItemArray = new object[big.Columns.Count];
             for (int i = 0; i < pr.Count(); i++)
             {
@@ -126,7 +125,7 @@ namespace ixvizo.From.Dzd
         private void Ac01_ComboBox_TextUpdate(object sender, EventArgs e)
         {
 
-            string text = Ac01_ComboBox.Text.ToString();
+            string text = Ac01_ComboBox.Text;
             if (text != "")
             {
                 this.Ac01_ComboBox.DataSource = likeAc01(text);

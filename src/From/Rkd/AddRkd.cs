@@ -140,7 +140,7 @@ namespace ixvizo.From.Rkd
         /// </summary>
         private void Ac02_ComboBox_TextUpdate(object sender, EventArgs e)
         {
-            string s = Ac02_ComboBox.Text.ToString();
+            string s = Ac02_ComboBox.Text;
             if (s != "")
             {
 
@@ -177,7 +177,6 @@ namespace ixvizo.From.Rkd
             {
                 return newDT;
             }
-            var oldss = dataRows[0]["AAC203"].ToString();
             object[] tmpvalue = new object[newDT.Columns.Count];
             for (int i = 0; i < dataRows.Count(); i++)
             {
@@ -460,7 +459,7 @@ namespace ixvizo.From.Rkd
                         {"AAD206",row.Cells["AAD206"].Value.ToString()},
                         {"AAD207",row.Cells["AAD207"].Value.ToString()},
                         {"AAD208",row.Cells["AAD208"].Value.ToString()},
-                        {"AAD209",row.Cells["AAD209"].Value!=null? row.Cells["AAD209"].Value.ToString():"".ToString()},
+                        {"AAD209",row.Cells["AAD209"].Value!=null? row.Cells["AAD209"].Value.ToString():""},
                     };
                     ad02Dictionaries.Add(ad02Model);
                     CountAD02++;

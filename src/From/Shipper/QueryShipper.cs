@@ -84,7 +84,7 @@ namespace ixvizo.From.Shipper
             // RowCount counts the blank new-row placeholder the grid shows when adding rows is
             // allowed, so a count of 1 or less means no data rows; an empty or null AAE002 cell
             // means the placeholder or an empty row is current.
-            if (this.ShipperGridView.CurrentRow.Cells["AAE002"].Value == null || !(this.ShipperGridView.CurrentRow.Cells["AAE002"].Value.ToString() != ""))
+            if (this.ShipperGridView.CurrentRow.Cells["AAE002"].Value == null || this.ShipperGridView.CurrentRow.Cells["AAE002"].Value.ToString() == "")
             {
                 MessageBox.Show("请选择要一条记录！");
                 return;

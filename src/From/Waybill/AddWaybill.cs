@@ -138,7 +138,7 @@ namespace ixvizo.From.Waybill
         //实现智能提示
         private void Ac01_ComboBox_TextUpdate(object sender, EventArgs e)
         {
-            string str = Ac01_ComboBox.Text.ToString();
+            string str = Ac01_ComboBox.Text;
 
             if (str != "")
             {
@@ -178,7 +178,6 @@ namespace ixvizo.From.Waybill
             {
                 return from;
             }
-            string str = drs[0]["AAC003"].ToString();
             object[] itemArray = new object[from.Columns.Count];
             for (int i = 0; i < drs.Count(); i++)
             {
@@ -459,10 +458,10 @@ namespace ixvizo.From.Waybill
                         { "AAD006", dr.Cells["AAD006"].Value.ToString() },
                         { "AAD007", dr.Cells["AAD007"].Value.ToString() },
                         { "AAD008", dr.Cells["AAD008"].Value.ToString() },
-                        { "AAD009", dr.Cells["AAD009"].Value!=null?dr.Cells["AAD009"].Value.ToString():"".ToString()},
+                        { "AAD009", dr.Cells["AAD009"].Value!=null?dr.Cells["AAD009"].Value.ToString():""},
                         { "AAD010", dr.Cells["AAD010"].Value != null ? dr.Cells["AAD010"].Value.ToString() : null},
                         { "AAD011", dr.Cells["AAD011"].Value != null ? dr.Cells["AAD011"].Value.ToString() : null },
-                        { "AAD012", dr.Cells["AAD012"].Value != null ? dr.Cells["AAD012"].Value.ToString() : "".ToString()}
+                        { "AAD012", dr.Cells["AAD012"].Value != null ? dr.Cells["AAD012"].Value.ToString() : ""}
 
 
                     };
@@ -521,7 +520,7 @@ namespace ixvizo.From.Waybill
         //打印订单
         private void but_pring_Click(object sender, EventArgs e)
         {
-            IxvizoPrint sdprint = new IxvizoPrint(AAF003.Text.ToString());
+            IxvizoPrint sdprint = new IxvizoPrint(AAF003.Text);
             sdprint.StartPosition = FormStartPosition.CenterScreen;
             sdprint.ShowDialog();
         }

@@ -6,7 +6,6 @@ using ixvizo.tools;
 using ixvizo.WebApi.Ab01;
 using ixvizo.WebApi.Af01;
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
@@ -89,7 +88,7 @@ namespace ixvizo.From.JXC.Kcpd
             // Nothing is added unless a product row is current, not the list's empty new-row line.
             if (this.Ab02_GridView.CurrentRow == null || this.Ab02_GridView.CurrentRow.IsNewRow) return;
             MessageBox.Show(this.Ab02_GridView.CurrentRow.Cells["AAB203"].Value.ToString());
-            foreach (DataGridViewRow dataGridViewRow in (IEnumerable)this.Ad05GridView.Rows)
+            foreach (DataGridViewRow dataGridViewRow in this.Ad05GridView.Rows)
             {
                 // Products are matched by number (AAB202 against AAD502), so each product can
                 // appear on the sheet at most once.
@@ -181,7 +180,7 @@ namespace ixvizo.From.JXC.Kcpd
             // block a second submit. It is turned back on after every exit.
             this.but_Save.Enabled = false;
             int num = 0;
-            foreach (DataGridViewRow dataGridViewRow in (IEnumerable)this.Ad05GridView.Rows)
+            foreach (DataGridViewRow dataGridViewRow in this.Ad05GridView.Rows)
             {
                 // Rows with no product name are skipped, which includes the grid's trailing
                 // new-row placeholder. Only filled rows are sent and counted.
@@ -234,19 +233,19 @@ namespace ixvizo.From.JXC.Kcpd
                         },
                         {
                             "AAD508",
-                            (dataGridViewRow.Cells["AAD508"].Value != null) ? dataGridViewRow.Cells["AAD508"].Value.ToString() : "".ToString()
+                            (dataGridViewRow.Cells["AAD508"].Value != null) ? dataGridViewRow.Cells["AAD508"].Value.ToString() : ""
                         },
                         {
                             "AAD509",
-                            (dataGridViewRow.Cells["AAD509"].Value != null) ? dataGridViewRow.Cells["AAD509"].Value.ToString() : "".ToString()
+                            (dataGridViewRow.Cells["AAD509"].Value != null) ? dataGridViewRow.Cells["AAD509"].Value.ToString() : ""
                         },
                         {
                             "AAD510",
-                            (dataGridViewRow.Cells["AAD510"].Value != null) ? dataGridViewRow.Cells["AAD510"].Value.ToString() : "".ToString()
+                            (dataGridViewRow.Cells["AAD510"].Value != null) ? dataGridViewRow.Cells["AAD510"].Value.ToString() : ""
                         },
                         {
                             "AAD511",
-                            (dataGridViewRow.Cells["AAD511"].Value != null) ? dataGridViewRow.Cells["AAD511"].Value.ToString() : "".ToString()
+                            (dataGridViewRow.Cells["AAD511"].Value != null) ? dataGridViewRow.Cells["AAD511"].Value.ToString() : ""
                         }
                     };
                     list.Add(item);

@@ -169,10 +169,10 @@ namespace ixvizo.From.JXC.Kcpd
                        { "AAD505",item.Cells["AAD505"].Value.ToString()},
                        { "AAD506",item.Cells["AAD506"].Value.ToString()},
                        { "AAD507",item.Cells["AAD507"].Value.ToString()},
-                       { "AAD508",item.Cells["AAD508"].Value != null ?item.Cells["AAD508"].Value.ToString() : "".ToString()},
-                       { "AAD509",item.Cells["AAD509"].Value != null ?item.Cells["AAD509"].Value.ToString() : "".ToString()},
-                       { "AAD510",item.Cells["AAD510"].Value != null ?item.Cells["AAD510"].Value.ToString() : "".ToString()},
-                       { "AAD511",  item.Cells["AAD511"].Value != null ?item.Cells["AAD511"].Value.ToString() : "".ToString()}
+                       { "AAD508",item.Cells["AAD508"].Value != null ?item.Cells["AAD508"].Value.ToString() : ""},
+                       { "AAD509",item.Cells["AAD509"].Value != null ?item.Cells["AAD509"].Value.ToString() : ""},
+                       { "AAD510",item.Cells["AAD510"].Value != null ?item.Cells["AAD510"].Value.ToString() : ""},
+                       { "AAD511",  item.Cells["AAD511"].Value != null ?item.Cells["AAD511"].Value.ToString() : ""}
                     };
                     ad05Model.Add(id);
                     rowIndex++;

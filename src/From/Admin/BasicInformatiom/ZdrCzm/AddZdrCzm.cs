@@ -138,7 +138,7 @@ namespace ixvizo.From.Admin.BasicInformatiom.ZdrCzm
             // either box is empty or not numeric, the previous profit is left as it was.
             if (CCD304.Text!="" && CCD305.Text !="" && tools.RegexCheck.IsNumeric(CCD304.Text)&& tools.RegexCheck.IsNumeric(CCD305.Text))
             {
-                CCD306.Text = (int.Parse(CCD304.Text.ToString()) - int.Parse(CCD305.Text.ToString())).ToString();
+                CCD306.Text = (int.Parse(CCD304.Text) - int.Parse(CCD305.Text)).ToString();
             }
         }
 
@@ -154,7 +154,7 @@ namespace ixvizo.From.Admin.BasicInformatiom.ZdrCzm
             // price handler.
             if (CCD304.Text != "" && CCD305.Text != "" && tools.RegexCheck.IsNumeric(CCD304.Text) && tools.RegexCheck.IsNumeric(CCD305.Text))
             {
-                CCD306.Text = (int.Parse(CCD304.Text.ToString()) - int.Parse(CCD305.Text.ToString())).ToString();
+                CCD306.Text = (int.Parse(CCD304.Text) - int.Parse(CCD305.Text)).ToString();
             }
         }
     }

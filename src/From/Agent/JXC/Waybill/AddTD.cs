@@ -208,10 +208,10 @@ namespace ixvizo.From.Agent.JXC.Waybill
                         { "AAD006" , row.Cells["AAD006"].Value.ToString()},
                         { "AAD007" , row.Cells["AAD007"].Value.ToString()},
                         { "AAD008" , row.Cells["AAD008"].Value.ToString()},
-                        { "AAD009" , row.Cells["AAD009"].Value!=null?row.Cells["AAD009"].Value.ToString():"".ToString()},
+                        { "AAD009" , row.Cells["AAD009"].Value!=null?row.Cells["AAD009"].Value.ToString():""},
                         { "AAD010" , row.Cells["AAD010"].Value != null ? row.Cells["AAD010"].Value.ToString() : null},
                         { "AAD011" , row.Cells["AAD011"].Value != null ? row.Cells["AAD011"].Value.ToString() : null},
-                        { "AAD012" , row.Cells["AAD012"].Value != null ? row.Cells["AAD012"].Value.ToString() : "".ToString()}
+                        { "AAD012" , row.Cells["AAD012"].Value != null ? row.Cells["AAD012"].Value.ToString() : ""}
                     };
                     list.Add(dic);
                     aad++;
@@ -366,14 +366,14 @@ namespace ixvizo.From.Agent.JXC.Waybill
         /* 打印 */
         private void but_pring_Click(object sender, EventArgs e)
         {
-            From.Waybill.IxvizoPrint printForm = new From.Waybill.IxvizoPrint(AAF003.Text.ToString());
+            From.Waybill.IxvizoPrint printForm = new From.Waybill.IxvizoPrint(AAF003.Text);
             printForm.StartPosition = FormStartPosition.CenterScreen;
             printForm.ShowDialog();
         }
         /* 下拉框文字检索 */
         private void Ac01_ComboBox_TextUpdate(object sender, EventArgs e)
         {
-            string AAC003 = Ac01_ComboBox.Text.ToString();
+            string AAC003 = Ac01_ComboBox.Text;
             if (AAC003 != "")
             {
                 // Assigning DataSource resets the combo's text and selection, so the typed text is
@@ -409,7 +409,6 @@ namespace ixvizo.From.Agent.JXC.Waybill
             {
                 return dt;
             }
-            string strs = rows[0]["AAC003"].ToString();
             object[] objValue = new object[dt.Columns.Count];
             for (int i = 0; i < rows.Count(); i++)
             {
