@@ -37,12 +37,12 @@ namespace ixvizo.From.Dzd
             Dictionary<String, String> mapData = new Dictionary<string, string>();
             mapData.Add("AAA001", ixvizo.DB.UserLogin.AAA001);
             mapData.Add("AAF202", this.v_AAF202);
-            string prot = JsonDTB.SerializeDictionaryToJsonString(mapData);
+            string json = JsonDTB.SerializeDictionaryToJsonString(mapData);
             Af03GridView.AutoGenerateColumns = false;
             // The column format shows time of day, while the picker and the delete prompt show
             // only the date.
             Af03GridView.Columns["AAF304"].DefaultCellStyle.Format = "yyyy-MM-dd HH:mm:ss";
-            Af03GridView.DataSource = Af03API.af03_QueryByAAF202(prot);
+            Af03GridView.DataSource = Af03API.af03_QueryByAAF202(json);
         }
         #endregion
 
@@ -94,8 +94,8 @@ namespace ixvizo.From.Dzd
             // above, but the raw text, not the parsed value, is what gets sent.
             mapData.Add("AAF307", in_AAF307.Text == "" ? "0" : in_AAF307.Text);
             mapData.Add("check", ixvizo.DB.UserLogin.getCheck());
-            string prot = ixvizo.tools.JsonDTB.SerializeDictionaryToJsonString(mapData);
-            DataTable dt = Af03API.af03_Sk(prot);
+            string json = ixvizo.tools.JsonDTB.SerializeDictionaryToJsonString(mapData);
+            DataTable dt = Af03API.af03_Sk(json);
             // The reply is read as a table whose first row carries "codes" and "message"; only the
             // message is shown, whatever the code.
             String codes = dt.Rows[0]["codes"].ToString();
@@ -141,8 +141,8 @@ namespace ixvizo.From.Dzd
                 mapData.Add("AAF202", this.v_AAF202);
                 mapData.Add("AAF301", Af03GridView.CurrentRow.Cells["AAF301"].Value.ToString());
                 mapData.Add("check", ixvizo.DB.UserLogin.getCheck());
-                string prot = ixvizo.tools.JsonDTB.SerializeDictionaryToJsonString(mapData);
-                DataTable dt = Af03API.Af03_SC(prot);
+                string json = ixvizo.tools.JsonDTB.SerializeDictionaryToJsonString(mapData);
+                DataTable dt = Af03API.Af03_SC(json);
                 String codes = dt.Rows[0]["codes"].ToString();
                 MessageBox.Show(dt.Rows[0]["message"].ToString());
                 Af03_QueryByAAF202();

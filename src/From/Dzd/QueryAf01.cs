@@ -35,8 +35,8 @@ namespace ixvizo.From.Dzd
 
         private DataTable likeAc01(string AAC003)
         {
-            DataTable big = new DataTable();
-            DataRow[] pr;
+            DataTable dt = new DataTable();
+            DataRow[] rows;
             StringBuilder escaped = new StringBuilder();
             if (AAC003 != null)
             {
@@ -54,24 +54,24 @@ namespace ixvizo.From.Dzd
                 }
             }
             // Matches names that contain the typed text anywhere, not only at the start.
-            pr = Ac01DTAll.Select("AAC003 LIKE '%" + escaped.ToString() + "%'");
+            rows = Ac01DTAll.Select("AAC003 LIKE '%" + escaped.ToString() + "%'");
             // Clone copies only the columns, so the filtered list keeps the same AAC002/AAC003
             // schema as the full list.
-            big = Ac01DTAll.Clone();
+            dt = Ac01DTAll.Clone();
 
             // When nothing matches, an empty table with the right columns is returned, so the
             // drop-down shows no items.
-            if (pr.Count() == 0)
+            if (rows.Count() == 0)
             {
-                return big;
+                return dt;
             }
-            object[] x_ItemArray = new object[big.Columns.Count];
-            for (int i = 0; i < pr.Count(); i++)
+            object[] itemArray = new object[dt.Columns.Count];
+            for (int i = 0; i < rows.Count(); i++)
             {
-                pr[i].ItemArray.CopyTo(x_ItemArray, 0);
-                big.Rows.Add(x_ItemArray);
+                rows[i].ItemArray.CopyTo(itemArray, 0);
+                dt.Rows.Add(itemArray);
             }
-            return big;
+            return dt;
         }
         #region 客户搜索结果
         /// <summary>

@@ -134,9 +134,9 @@ namespace ixvizo.From.Dzd
 
             // The detail print form receives only the statement number (AAF202) of the current
             // row.
-            DzdPrint queryAf01 = new DzdPrint(Af02GridView.CurrentRow.Cells["AAF202"].Value.ToString());
-            queryAf01.StartPosition = FormStartPosition.CenterScreen;
-            queryAf01.ShowDialog();
+            DzdPrint dzdPrint = new DzdPrint(Af02GridView.CurrentRow.Cells["AAF202"].Value.ToString());
+            dzdPrint.StartPosition = FormStartPosition.CenterScreen;
+            dzdPrint.ShowDialog();
         }
 
         //开发票

@@ -144,7 +144,7 @@ namespace ixvizo.From.Rkd
             if (s != "")
             {
 
-                Ac02_ComboBox.DataSource = likeAc01(s);
+                Ac02_ComboBox.DataSource = likeAc02(s);
             }
 
             else
@@ -168,10 +168,10 @@ namespace ixvizo.From.Rkd
         /// Returns the suppliers whose AAC203 contains the given text. With no match it returns an
         /// empty table with the same columns, so the combo still binds to the expected members.
         /// </summary>
-        private DataTable likeAc01(string AAC003)
+        private DataTable likeAc02(string AAC203)
         { 
             DataTable newDT = new DataTable();
-            DataRow[] dataRows = Ac02DTAll.Select("AAC203 LIKE '%" + EscapeLikeValue(AAC003) + "%'");
+            DataRow[] dataRows = Ac02DTAll.Select("AAC203 LIKE '%" + EscapeLikeValue(AAC203) + "%'");
             newDT = Ac02DTAll.Clone();
             if (dataRows.Count() == 0)
             {
@@ -521,11 +521,11 @@ namespace ixvizo.From.Rkd
         /// </summary>
         private void but_pring_Click(object sender, EventArgs e)
         {
-            RkdPrint form2 = new RkdPrint(AAF403.Text)
+            RkdPrint rkdPrint = new RkdPrint(AAF403.Text)
             {
                 StartPosition = FormStartPosition.CenterScreen
             };
-            form2.ShowDialog();
+            rkdPrint.ShowDialog();
         }
 
         private void but_Ab01_QueryByAAB003_Click(object sender, EventArgs e)
@@ -550,11 +550,11 @@ namespace ixvizo.From.Rkd
 
         private void but_NewPeoduct_Click(object sender, EventArgs e)
         {
-            AddProduct form2 = new AddProduct()
+            AddProduct addProduct = new AddProduct()
             {
                 StartPosition = FormStartPosition.CenterScreen
             };
-            form2.ShowDialog();
+            addProduct.ShowDialog();
         }
 
         /// <summary>

@@ -10,7 +10,7 @@ namespace ixvizo.From.Rkd
         private System.ComponentModel.IContainer components = null;
         
         private GroupBox groupBox3;
-        private DataGridView Ad01GridView;
+        private DataGridView Ad02GridView;
         private Button but_AddRkd;
         private Button but_Print;
         private Button but_quit;
@@ -89,7 +89,7 @@ namespace ixvizo.From.Rkd
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(QueryRkd));
             this.groupBox3 = new System.Windows.Forms.GroupBox();
-            this.Ad01GridView = new System.Windows.Forms.DataGridView();
+            this.Ad02GridView = new System.Windows.Forms.DataGridView();
             this.AAF403_z = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.AAD202 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.AAD203 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -143,7 +143,7 @@ namespace ixvizo.From.Rkd
             this.AAF417 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.AAF418 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.groupBox3.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.Ad01GridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Ad02GridView)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Af04GridView)).BeginInit();
             this.groupBox2.SuspendLayout();
             this.groupBox1.SuspendLayout();
@@ -151,7 +151,7 @@ namespace ixvizo.From.Rkd
             // 
             // groupBox3
             // 
-            this.groupBox3.Controls.Add(this.Ad01GridView);
+            this.groupBox3.Controls.Add(this.Ad02GridView);
             this.groupBox3.Location = new System.Drawing.Point(28, 466);
             this.groupBox3.Name = "groupBox3";
             this.groupBox3.Size = new System.Drawing.Size(1174, 160);
@@ -159,10 +159,10 @@ namespace ixvizo.From.Rkd
             this.groupBox3.TabStop = false;
             this.groupBox3.Text = "入库单明细";
             // 
-            // Ad01GridView
+            // Ad02GridView
             // 
-            this.Ad01GridView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.Ad01GridView.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.Ad02GridView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.Ad02GridView.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.AAF403_z,
             this.AAD202,
             this.AAD203,
@@ -172,11 +172,11 @@ namespace ixvizo.From.Rkd
             this.AAD207,
             this.AAD208,
             this.AAD209});
-            this.Ad01GridView.Location = new System.Drawing.Point(9, 18);
-            this.Ad01GridView.Name = "Ad01GridView";
-            this.Ad01GridView.ReadOnly = true;
-            this.Ad01GridView.Size = new System.Drawing.Size(1147, 138);
-            this.Ad01GridView.TabIndex = 0;
+            this.Ad02GridView.Location = new System.Drawing.Point(9, 18);
+            this.Ad02GridView.Name = "Ad02GridView";
+            this.Ad02GridView.ReadOnly = true;
+            this.Ad02GridView.Size = new System.Drawing.Size(1147, 138);
+            this.Ad02GridView.TabIndex = 0;
             // 
             // AAF403_z
             // 
@@ -663,7 +663,7 @@ namespace ixvizo.From.Rkd
             this.Text = "入库单查询";
             this.Load += new System.EventHandler(this.QueryRkd_Load);
             this.groupBox3.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.Ad01GridView)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Ad02GridView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.Af04GridView)).EndInit();
             this.groupBox2.ResumeLayout(false);
             this.groupBox1.ResumeLayout(false);

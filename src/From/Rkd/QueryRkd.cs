@@ -97,9 +97,9 @@ namespace ixvizo.From.Rkd
 
             // An empty note number opens the dialog for a new note. The edit button passes an
             // existing number instead.
-            AddRkd f2 = new AddRkd("");
-            f2.StartPosition = FormStartPosition.CenterScreen;
-            f2.ShowDialog();
+            AddRkd addRkd = new AddRkd("");
+            addRkd.StartPosition = FormStartPosition.CenterScreen;
+            addRkd.ShowDialog();
 
         }
         #endregion
@@ -130,8 +130,8 @@ namespace ixvizo.From.Rkd
 
             // Line items for the current note only, shown in the lower grid.
             var dt = Ad02API.ad02_QueryByAAF403(aad_json);
-            Ad01GridView.AutoGenerateColumns = false;
-            Ad01GridView.DataSource = dt;
+            Ad02GridView.AutoGenerateColumns = false;
+            Ad02GridView.DataSource = dt;
 
             Application.DoEvents();
 
@@ -217,9 +217,9 @@ namespace ixvizo.From.Rkd
                 return;
             }
 
-            RkdPrint f2 = new RkdPrint(Af04GridView.CurrentRow.Cells["AAF403"].Value.ToString());
-            f2.StartPosition = FormStartPosition.CenterScreen;
-            f2.ShowDialog();
+            RkdPrint rkdPrint = new RkdPrint(Af04GridView.CurrentRow.Cells["AAF403"].Value.ToString());
+            rkdPrint.StartPosition = FormStartPosition.CenterScreen;
+            rkdPrint.ShowDialog();
         }
         #endregion
         #region 关闭窗体
@@ -296,13 +296,13 @@ namespace ixvizo.From.Rkd
 
             // Passes note number, total amount, payment note, payment date and payer as text. An
             // empty date cell is passed as an empty string.
-            RkdJS f2 = new RkdJS(Af04GridView.CurrentRow.Cells["AAF403"].Value.ToString(),
+            RkdJS rkdJS = new RkdJS(Af04GridView.CurrentRow.Cells["AAF403"].Value.ToString(),
                 Af04GridView.CurrentRow.Cells["AAF413"].Value.ToString(), 
                 Af04GridView.CurrentRow.Cells["AAF416"].Value.ToString(),
                 Af04GridView.CurrentRow.Cells["AAF417"].Value.ToString(),
                 Af04GridView.CurrentRow.Cells["AAF418"].Value.ToString());
-            f2.StartPosition = FormStartPosition.CenterScreen;
-            f2.ShowDialog();
+            rkdJS.StartPosition = FormStartPosition.CenterScreen;
+            rkdJS.ShowDialog();
         }
         /// <summary>
         /// 修改入库单
@@ -321,10 +321,10 @@ namespace ixvizo.From.Rkd
                 return;
             }
 
-            AddRkd f2 = new AddRkd(Af04GridView.CurrentRow.Cells["AAF403"].Value.ToString());
+            AddRkd addRkd = new AddRkd(Af04GridView.CurrentRow.Cells["AAF403"].Value.ToString());
 
-            f2.StartPosition = FormStartPosition.CenterScreen;
-            f2.ShowDialog();
+            addRkd.StartPosition = FormStartPosition.CenterScreen;
+            addRkd.ShowDialog();
         }
     }
 }

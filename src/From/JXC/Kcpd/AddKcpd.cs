@@ -70,7 +70,7 @@ namespace ixvizo.From.JXC.Kcpd
         }
         private DataTable Ab02_QueryByAAB203(string AAB203)
         {
-            Dictionary<string, string> obj = new Dictionary<string, string>
+            Dictionary<string, string> dic = new Dictionary<string, string>
             {
                 {
                     "AAA001",
@@ -81,7 +81,7 @@ namespace ixvizo.From.JXC.Kcpd
                     AAB203
                 }
             };
-            return Ab02API.ab02_QueryByAAB203(JsonDTB.SerializeDictionaryToJsonString<string, string>(obj));
+            return Ab02API.ab02_QueryByAAB203(JsonDTB.SerializeDictionaryToJsonString<string, string>(dic));
         }
         private void but_AddProduct_Click(object sender, EventArgs e)
         {
@@ -109,7 +109,7 @@ namespace ixvizo.From.JXC.Kcpd
             this.Ad05GridView.Rows[index].Cells["AAD506"].Value = this.Ab02_GridView.CurrentRow.Cells["AAB206"].Value.ToString();
             this.Ad05GridView.Rows[index].Cells["AAD511"].Value = this.Ab02_GridView.CurrentRow.Cells["AAB209"].Value.ToString();
         }
-        private void Ad02GridView_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        private void Ad05GridView_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             // The calculation runs only when both the system count and the counted quantity hold
             // text. Clearing either cell leaves the earlier shortage and surplus values in place.
@@ -126,8 +126,8 @@ namespace ixvizo.From.JXC.Kcpd
                 // Both quantities go through int.Parse, so the system count must hold a whole
                 // number. RegexCheck decides what the counted quantity may hold; a value it
                 // accepts that int.Parse rejects will throw here.
-                int num = int.Parse(this.Ad05GridView.Rows[e.RowIndex].Cells["AAD506"].Value.ToString());
-                int num2 = int.Parse(this.Ad05GridView.Rows[e.RowIndex].Cells["AAD507"].Value.ToString());
+                int RealNumber = int.Parse(this.Ad05GridView.Rows[e.RowIndex].Cells["AAD506"].Value.ToString());
+                int RealDiskNumber = int.Parse(this.Ad05GridView.Rows[e.RowIndex].Cells["AAD507"].Value.ToString());
                 // When AAD403 is "1", shortage and surplus are both forced to 0 whatever the two
                 // counts are, and the comparison below is skipped.
                 if (this.AAD403 == "1")
@@ -140,19 +140,19 @@ namespace ixvizo.From.JXC.Kcpd
                 // is ever negative. For example, a system count of 10 and a counted 7 gives a
                 // shortage of 3 and a surplus of 0. A count of 12 gives a shortage of 0 and a
                 // surplus of 2.
-                if (num > num2)
+                if (RealNumber > RealDiskNumber)
                 {
-                    this.Ad05GridView.Rows[e.RowIndex].Cells["AAD508"].Value = num - num2;
+                    this.Ad05GridView.Rows[e.RowIndex].Cells["AAD508"].Value = RealNumber - RealDiskNumber;
                     this.Ad05GridView.Rows[e.RowIndex].Cells["AAD509"].Value = 0;
                     return;
                 }
-                if (num < num2)
+                if (RealNumber < RealDiskNumber)
                 {
                     this.Ad05GridView.Rows[e.RowIndex].Cells["AAD508"].Value = 0;
-                    this.Ad05GridView.Rows[e.RowIndex].Cells["AAD509"].Value = num2 - num;
+                    this.Ad05GridView.Rows[e.RowIndex].Cells["AAD509"].Value = RealDiskNumber - RealNumber;
                     return;
                 }
-                if (num == num2)
+                if (RealNumber == RealDiskNumber)
                 {
                     this.Ad05GridView.Rows[e.RowIndex].Cells["AAD508"].Value = 0;
                     this.Ad05GridView.Rows[e.RowIndex].Cells["AAD509"].Value = 0;
@@ -179,7 +179,7 @@ namespace ixvizo.From.JXC.Kcpd
             // The button is disabled while the rows are gathered and the service call runs, to
             // block a second submit. It is turned back on after every exit.
             this.but_Save.Enabled = false;
-            int num = 0;
+            int CountAD05 = 0;
             foreach (DataGridViewRow dataGridViewRow in this.Ad05GridView.Rows)
             {
                 // Rows with no product name are skipped, which includes the grid's trailing
@@ -249,11 +249,11 @@ namespace ixvizo.From.JXC.Kcpd
                         }
                     };
                     list.Add(item);
-                    num++;
+                    CountAD05++;
                 }
             }
             // A sheet with no filled rows is never sent to the service.
-            if (num == 0)
+            if (CountAD05 == 0)
             {
                 MessageBox.Show("你还没有选择产品！");
                 Application.DoEvents();
@@ -310,19 +310,19 @@ namespace ixvizo.From.JXC.Kcpd
         }
         private void but_pring_Click(object sender, EventArgs e)
         {
-            PkdPrint obj = new PkdPrint(this.AAF503.Text)
+            PkdPrint pkdPrint = new PkdPrint(this.AAF503.Text)
             {
                 StartPosition = FormStartPosition.CenterScreen
             };
-            obj.ShowDialog();
+            pkdPrint.ShowDialog();
         }
         private void but_NewPeoduct_Click(object sender, EventArgs e)
         {
-            AddProduct obj = new AddProduct
+            AddProduct addProduct = new AddProduct
             {
                 StartPosition = FormStartPosition.CenterScreen
             };
-            obj.ShowDialog();
+            addProduct.ShowDialog();
         }
         protected override void Dispose(bool disposing)
         {
@@ -647,7 +647,7 @@ namespace ixvizo.From.JXC.Kcpd
             this.Ad05GridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.Ad05GridView.Size = new System.Drawing.Size(866, 523);
             this.Ad05GridView.TabIndex = 0;
-            this.Ad05GridView.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.Ad02GridView_CellEndEdit);
+            this.Ad05GridView.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.Ad05GridView_CellEndEdit);
             // 
             // AAD502
             // 

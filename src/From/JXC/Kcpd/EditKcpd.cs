@@ -142,7 +142,7 @@ namespace ixvizo.From.JXC.Kcpd
             // The button is disabled for the rest of the save to block a second click. Every exit
             // path below must re-enable it.
             but_Save.Enabled = false;
-            int rowIndex = 0;
+            int CountAD05 = 0;
             foreach (DataGridViewRow item in Ad05GridView.Rows)
             {
                 // Rows with no product name count as empty and are left out of the payload. This
@@ -159,7 +159,7 @@ namespace ixvizo.From.JXC.Kcpd
                         return;
                     }
 
-                    Dictionary<string, string> id = new Dictionary<string, string>
+                    Dictionary<string, string> dic = new Dictionary<string, string>
                     {
                        { "AAA001",UserLogin.AAA001},
                        { "AAF503",AAF503.Text},
@@ -174,13 +174,13 @@ namespace ixvizo.From.JXC.Kcpd
                        { "AAD510",item.Cells["AAD510"].Value != null ?item.Cells["AAD510"].Value.ToString() : ""},
                        { "AAD511",  item.Cells["AAD511"].Value != null ?item.Cells["AAD511"].Value.ToString() : ""}
                     };
-                    ad05Model.Add(id);
-                    rowIndex++;
+                    ad05Model.Add(dic);
+                    CountAD05++;
                 }
             }
-            // rowIndex counts only the product rows collected. Zero means nothing would be sent,
+            // CountAD05 counts only the product rows collected. Zero means nothing would be sent,
             // so the save stops before calling the service.
-            if (rowIndex == 0)
+            if (CountAD05 == 0)
             {
                 MessageBox.Show("你还没有选择产品！");
                 Application.DoEvents();

@@ -186,9 +186,9 @@ namespace ixvizo.From.JXC.Kcpd
             // State is fetched again before opening the dialog so AddKcpd receives the current
             // AAD403 rather than the value read at load time.
             Ad04_GetZt();
-            AddKcpd w = new AddKcpd(AAD403);
-            w.StartPosition = FormStartPosition.CenterScreen;
-            w.ShowDialog();
+            AddKcpd addKcpd = new AddKcpd(AAD403);
+            addKcpd.StartPosition = FormStartPosition.CenterScreen;
+            addKcpd.ShowDialog();
         }
         /// <summary>
         /// 查询
@@ -260,9 +260,9 @@ namespace ixvizo.From.JXC.Kcpd
             // The sheet number and the current AAD403 identify what EditKcpd edits; the grid is
             // not refreshed after the dialog closes.
             string v_AAF503 = Af05GridView.CurrentRow.Cells["AAF503"].Value.ToString();
-            EditKcpd w = new EditKcpd(v_AAF503, AAD403);
-            w.StartPosition = FormStartPosition.CenterScreen;
-            w.ShowDialog();
+            EditKcpd editKcpd = new EditKcpd(v_AAF503, AAD403);
+            editKcpd.StartPosition = FormStartPosition.CenterScreen;
+            editKcpd.ShowDialog();
         }
 
         /// <summary>
@@ -300,9 +300,9 @@ namespace ixvizo.From.JXC.Kcpd
                 return;
             }
             string v_AAF503 = Af05GridView.CurrentRow.Cells["AAF503"].Value.ToString();
-            PkdPrint w = new PkdPrint(v_AAF503);
-            w.StartPosition = FormStartPosition.CenterScreen;
-            w.ShowDialog();
+            PkdPrint pkdPrint = new PkdPrint(v_AAF503);
+            pkdPrint.StartPosition = FormStartPosition.CenterScreen;
+            pkdPrint.ShowDialog();
         }
         /// <summary>
         /// 盘库单明细查询

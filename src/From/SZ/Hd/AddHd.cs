@@ -22,8 +22,8 @@ namespace ixvizo.From.SZ.Hd
         /// <param name="e"></param>
         private void but_Save_Click(object sender, EventArgs e)
         {   
-            string outerr = "";
-            string outstring = "";
+            string codes = "";
+            string message = "";
             if (AAB303.Text == "")
             {
                 MessageBox.Show("活动名称不能为空！");
@@ -46,15 +46,15 @@ namespace ixvizo.From.SZ.Hd
                 { "AAA001", UserLogin.AAA001 }, { "AAB302", AAB302.Text }, { "AAB303", AAB303.Text },
                 { "AAB304", AAB304.Text }, { "AAB305", AAB305.Text }, { "AAB306", AAB306.Text }
             }));
-            outerr = dt.Rows[0]["codes"].ToString();
-            outstring = dt.Rows[0]["message"].ToString();
+            codes = dt.Rows[0]["codes"].ToString();
+            message = dt.Rows[0]["message"].ToString();
             // Kept before the boxes are cleared, for the levels of the activity just saved.
             string[] hd = { AAB302.Text, AAB303.Text, AAB304.Text };
-            // Success is only when outerr equals "NOERROR"; outstring is shown either way, and the
+            // Success is only when codes equals "NOERROR"; message is shown either way, and the
             // inputs are cleared only on success.
-            if (outerr == "NOERROR")
+            if (codes == "NOERROR")
             {
-                MessageBox.Show(outstring);
+                MessageBox.Show(message);
                 AAB302.Text = "";
                 AAB303.Text = "";
                 AAB304.Text = "" ;
@@ -63,7 +63,7 @@ namespace ixvizo.From.SZ.Hd
             }
             else
             {
-                MessageBox.Show(outstring);
+                MessageBox.Show(message);
             }
         }
 

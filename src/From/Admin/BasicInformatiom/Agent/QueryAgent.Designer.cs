@@ -33,11 +33,11 @@ namespace ixvizo.From.Admin.BasicInformatiom.Agent
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.but_Update = new System.Windows.Forms.Button();
             this.but_quit = new System.Windows.Forms.Button();
-            this.but_QuerySupplier = new System.Windows.Forms.Button();
+            this.but_QueryAgent = new System.Windows.Forms.Button();
             this.Q_AAC303 = new System.Windows.Forms.TextBox();
             this.label2 = new System.Windows.Forms.Label();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.SupplierDataGrid = new System.Windows.Forms.DataGridView();
+            this.AgentDataGrid = new System.Windows.Forms.DataGridView();
             this.AAC302 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.AAC303 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.AAC304 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -46,7 +46,7 @@ namespace ixvizo.From.Admin.BasicInformatiom.Agent
             this.AAC308 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.groupBox1.SuspendLayout();
             this.groupBox2.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.SupplierDataGrid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AgentDataGrid)).BeginInit();
             this.SuspendLayout();
             // 
             // but_Add
@@ -66,7 +66,7 @@ namespace ixvizo.From.Admin.BasicInformatiom.Agent
             this.groupBox1.Controls.Add(this.but_Update);
             this.groupBox1.Controls.Add(this.but_Add);
             this.groupBox1.Controls.Add(this.but_quit);
-            this.groupBox1.Controls.Add(this.but_QuerySupplier);
+            this.groupBox1.Controls.Add(this.but_QueryAgent);
             this.groupBox1.Controls.Add(this.Q_AAC303);
             this.groupBox1.Controls.Add(this.label2);
             this.groupBox1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -100,16 +100,16 @@ namespace ixvizo.From.Admin.BasicInformatiom.Agent
             this.but_quit.UseVisualStyleBackColor = true;
             this.but_quit.Click += new System.EventHandler(this.but_quit_Click);
             // 
-            // but_QuerySupplier
+            // but_QueryAgent
             // 
-            this.but_QuerySupplier.ForeColor = System.Drawing.Color.Black;
-            this.but_QuerySupplier.Location = new System.Drawing.Point(665, 55);
-            this.but_QuerySupplier.Name = "but_QuerySupplier";
-            this.but_QuerySupplier.Size = new System.Drawing.Size(75, 23);
-            this.but_QuerySupplier.TabIndex = 10;
-            this.but_QuerySupplier.Text = "查询";
-            this.but_QuerySupplier.UseVisualStyleBackColor = true;
-            this.but_QuerySupplier.Click += new System.EventHandler(this.but_QuerySupplier_Click);
+            this.but_QueryAgent.ForeColor = System.Drawing.Color.Black;
+            this.but_QueryAgent.Location = new System.Drawing.Point(665, 55);
+            this.but_QueryAgent.Name = "but_QueryAgent";
+            this.but_QueryAgent.Size = new System.Drawing.Size(75, 23);
+            this.but_QueryAgent.TabIndex = 10;
+            this.but_QueryAgent.Text = "查询";
+            this.but_QueryAgent.UseVisualStyleBackColor = true;
+            this.but_QueryAgent.Click += new System.EventHandler(this.but_QueryAgent_Click);
             // 
             // Q_AAC303
             // 
@@ -130,7 +130,7 @@ namespace ixvizo.From.Admin.BasicInformatiom.Agent
             // 
             // groupBox2
             // 
-            this.groupBox2.Controls.Add(this.SupplierDataGrid);
+            this.groupBox2.Controls.Add(this.AgentDataGrid);
             this.groupBox2.ForeColor = System.Drawing.Color.Black;
             this.groupBox2.Location = new System.Drawing.Point(14, 119);
             this.groupBox2.Name = "groupBox2";
@@ -139,21 +139,21 @@ namespace ixvizo.From.Admin.BasicInformatiom.Agent
             this.groupBox2.TabStop = false;
             this.groupBox2.Text = "代理商信息";
             // 
-            // SupplierDataGrid
+            // AgentDataGrid
             // 
-            this.SupplierDataGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.SupplierDataGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.AgentDataGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.AgentDataGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.AAC302,
             this.AAC303,
             this.AAC304,
             this.AAC305,
             this.AAC306,
             this.AAC308});
-            this.SupplierDataGrid.Location = new System.Drawing.Point(6, 30);
-            this.SupplierDataGrid.Name = "SupplierDataGrid";
-            this.SupplierDataGrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.SupplierDataGrid.Size = new System.Drawing.Size(1044, 441);
-            this.SupplierDataGrid.TabIndex = 0;
+            this.AgentDataGrid.Location = new System.Drawing.Point(6, 30);
+            this.AgentDataGrid.Name = "AgentDataGrid";
+            this.AgentDataGrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.AgentDataGrid.Size = new System.Drawing.Size(1044, 441);
+            this.AgentDataGrid.TabIndex = 0;
             // 
             // AAC302
             // 
@@ -214,7 +214,7 @@ namespace ixvizo.From.Admin.BasicInformatiom.Agent
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             this.groupBox2.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.SupplierDataGrid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AgentDataGrid)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -226,11 +226,11 @@ namespace ixvizo.From.Admin.BasicInformatiom.Agent
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.Button but_Update;
         private System.Windows.Forms.Button but_quit;
-        private System.Windows.Forms.Button but_QuerySupplier;
+        private System.Windows.Forms.Button but_QueryAgent;
         private System.Windows.Forms.TextBox Q_AAC303;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.GroupBox groupBox2;
-        private System.Windows.Forms.DataGridView SupplierDataGrid;
+        private System.Windows.Forms.DataGridView AgentDataGrid;
         private System.Windows.Forms.DataGridViewTextBoxColumn AAC302;
         private System.Windows.Forms.DataGridViewTextBoxColumn AAC303;
         private System.Windows.Forms.DataGridViewTextBoxColumn AAC304;

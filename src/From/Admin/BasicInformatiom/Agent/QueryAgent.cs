@@ -33,10 +33,10 @@ namespace ixvizo.From.Admin.BasicInformatiom.Agent
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void but_QuerySupplier_Click(object sender, EventArgs e)
+        private void but_QueryAgent_Click(object sender, EventArgs e)
         {
             // Disabled while the call runs so a second click cannot start an overlapping query.
-            but_QuerySupplier.Enabled = false;
+            but_QueryAgent.Enabled = false;
 
             // An empty name box is sent as null rather than as an empty string.
             Dictionary<string, string> parameter = new Dictionary<string, string>
@@ -47,11 +47,11 @@ namespace ixvizo.From.Admin.BasicInformatiom.Agent
 
             // Only the designer columns show; each binds through its DataPropertyName to a
             // property of the result.
-            SupplierDataGrid.AutoGenerateColumns = false;
-            SupplierDataGrid.DataSource = Ac03API.ac03_Query(sj);
+            AgentDataGrid.AutoGenerateColumns = false;
+            AgentDataGrid.DataSource = Ac03API.ac03_Query(sj);
             MessageBox.Show("查询完成！");
             Application.DoEvents();
-            but_QuerySupplier.Enabled = true;
+            but_QueryAgent.Enabled = true;
         }
 
         /// <summary>
@@ -61,11 +61,11 @@ namespace ixvizo.From.Admin.BasicInformatiom.Agent
         /// <param name="e"></param>
         private void but_Add_Click(object sender, EventArgs e)
         {
-            AddAgent AddAgent = new AddAgent
+            AddAgent addAgent = new AddAgent
             {
                 StartPosition = FormStartPosition.CenterScreen,
             };
-            AddAgent.ShowDialog();
+            addAgent.ShowDialog();
         }
 
         /// <summary>
@@ -76,7 +76,7 @@ namespace ixvizo.From.Admin.BasicInformatiom.Agent
         private void but_Update_Click(object sender, EventArgs e)
         {
             //选择一条记录
-            if (this.SupplierDataGrid.RowCount <= 1)
+            if (this.AgentDataGrid.RowCount <= 1)
             {
                 // The grid keeps a blank new row, so a count of one means no data rows.
                 MessageBox.Show("请选择要一条记录!");
@@ -84,17 +84,17 @@ namespace ixvizo.From.Admin.BasicInformatiom.Agent
             }
 
             // The current row may be that blank row, whose AAC302 cell is empty.
-            if (this.SupplierDataGrid.CurrentRow.Cells["AAC302"].Value == null || this.SupplierDataGrid.CurrentRow.Cells["AAC302"].Value.ToString() == "")
+            if (this.AgentDataGrid.CurrentRow.Cells["AAC302"].Value == null || this.AgentDataGrid.CurrentRow.Cells["AAC302"].Value.ToString() == "")
             {
                 MessageBox.Show("请选择要一条记录！");
                 return;
             }
-            var txb1 = this.SupplierDataGrid.CurrentRow.Cells["AAC302"].Value.ToString();
-            EditAgent Editragent = new EditAgent(txb1)
+            string AAC302 = this.AgentDataGrid.CurrentRow.Cells["AAC302"].Value.ToString();
+            EditAgent editAgent = new EditAgent(AAC302)
             {
                 StartPosition = FormStartPosition.CenterScreen,
             };
-            Editragent.ShowDialog();
+            editAgent.ShowDialog();
         }
     }
 }

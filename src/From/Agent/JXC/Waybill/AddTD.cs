@@ -244,10 +244,10 @@ namespace ixvizo.From.Agent.JXC.Waybill
                 { "ad01" , list },
             });          
             DataTable dt = Af01API.Af01_InsertTD(json);
-            string JsonRet = dt.Rows[0]["codes"].ToString();
+            string codes = dt.Rows[0]["codes"].ToString();
             MessageBox.Show(dt.Rows[0]["message"].ToString());
             // A refused save leaves the order number, printing and the customer as they were.
-            if (JsonRet != "NOERROR")
+            if (codes != "NOERROR")
             {
                 Application.DoEvents();
                 this.but_Save.Enabled = true;
@@ -521,12 +521,12 @@ namespace ixvizo.From.Agent.JXC.Waybill
                 { "AAE001",AAE001 },
             });
            
-            DataTable dt_701 = Ae01API.ae01_ComboBoxByAAE001(json);
+            DataTable dt = Ae01API.ae01_ComboBoxByAAE001(json);
             // The order maker is always the logged-in user. AAF010 and AAF014 are hidden boxes
             // taken from the chosen company and are sent with the order on save.
             AAF009.Text = DB.UserLogin.AAA004;
-            AAF010.Text = dt_701.Rows[0]["AAE004"].ToString();
-            AAF014.Text = dt_701.Rows[0]["AAE002"].ToString();
+            AAF010.Text = dt.Rows[0]["AAE004"].ToString();
+            AAF014.Text = dt.Rows[0]["AAE002"].ToString();
         }
 
         private void but_DeleteRow_Click(object sender, EventArgs e)
