@@ -35,7 +35,6 @@ namespace ixvizo.From.Dzd
 
         private DataTable likeAc01(string AAC003)
         {
-            DataTable dt = new DataTable();
             DataRow[] rows;
             StringBuilder escaped = new StringBuilder();
             if (AAC003 != null)
@@ -57,7 +56,7 @@ namespace ixvizo.From.Dzd
             rows = Ac01DTAll.Select("AAC003 LIKE '%" + escaped.ToString() + "%'");
             // Clone copies only the columns, so the filtered list keeps the same AAC002/AAC003
             // schema as the full list.
-            dt = Ac01DTAll.Clone();
+            DataTable dt = Ac01DTAll.Clone();
 
             // When nothing matches, an empty table with the right columns is returned, so the
             // drop-down shows no items.

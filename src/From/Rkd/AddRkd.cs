@@ -170,9 +170,8 @@ namespace ixvizo.From.Rkd
         /// </summary>
         private DataTable likeAc02(string AAC203)
         { 
-            DataTable newDT = new DataTable();
             DataRow[] dataRows = Ac02DTAll.Select("AAC203 LIKE '%" + EscapeLikeValue(AAC203) + "%'");
-            newDT = Ac02DTAll.Clone();
+            DataTable newDT = Ac02DTAll.Clone();
             if (dataRows.Count() == 0)
             {
                 return newDT;

@@ -166,29 +166,28 @@ namespace ixvizo.From.Waybill
         {
 
           
-            DataTable from = new DataTable();
             // User text goes into a DataTable filter expression, so it is escaped first. For
             // example, the input 50% becomes 50[%], and O'Neil becomes O''Neil, which stops it
             // ending the quoted literal early.
             DataRow[] drs = Ac01DTAll.Select("AAC003 LIKE '%" + EscapeLikeValue(AAC003) + "%'");
             // Clone copies only the schema. When nothing matches, the caller gets an empty table
             // with the same columns, so DisplayMember and ValueMember still resolve.
-            from = Ac01DTAll.Clone();
+            DataTable dt = Ac01DTAll.Clone();
             if (drs.Count() == 0)
             {
-                return from;
+                return dt;
             }
-            object[] itemArray = new object[from.Columns.Count];
+            object[] itemArray = new object[dt.Columns.Count];
             for (int i = 0; i < drs.Count(); i++)
             {
 
                 // Each matching row is copied into a shared buffer. Rows.Add takes the values, so
                 // reusing the array for the next row is fine.
                 drs[i].ItemArray.CopyTo(itemArray, 0);
-                from.Rows.Add(itemArray);
+                dt.Rows.Add(itemArray);
 
             }
-            return from;
+            return dt;
         }
 
         //转义筛选表达式中的特殊字符

@@ -96,9 +96,9 @@ namespace ixvizo.From.Admin.BasicInformatiom.ZdrCzm
             this.but_add.Enabled = false;
             // With a DataTable as the DataSource, each item is a DataRowView. The agent number and
             // name come from its row, not from the displayed text.
-            DataRowView selectedItem1 = (DataRowView)(Ac03Box.SelectedItem);
-            string AAC302 = selectedItem1.Row["AAC302"].ToString();//代理商编号
-            string AAC303 = selectedItem1.Row["AAC303"].ToString();//代理商名称
+            DataRowView selectedItem = (DataRowView)Ac03Box.SelectedItem;
+            string AAC302 = selectedItem.Row["AAC302"].ToString();//代理商编号
+            string AAC303 = selectedItem.Row["AAC303"].ToString();//代理商名称
             //序列化json
             string param = JsonDTB.SerializeDictionaryToJsonString(new Dictionary<string, string>()
             {

@@ -398,13 +398,12 @@ namespace ixvizo.From.Agent.JXC.Waybill
         /* 查询符合条件的数据存放到表格中 */
         private DataTable likeAc01(String AAC003)
         {
-            DataTable dt = new DataTable();
             // Filtering runs against the customer table cached at load, not through a new service
             // call. A customer added elsewhere only shows up after get_Ac01_ComboBox reloads it.
             DataRow[] rows = Ac01DTAll.Select("AAC003 LIKE '%" + EscapeLikeValue(AAC003) + "%'");
             // Cloning copies the schema without any rows, so a search with no match still binds a
             // table that has AAC003/AAC001 columns and the list simply shows empty.
-            dt = Ac01DTAll.Clone();
+            DataTable dt = Ac01DTAll.Clone();
             if (rows.Count() == 0)
             {
                 return dt;
