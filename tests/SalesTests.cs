@@ -251,6 +251,10 @@ namespace Tests
                 notes.CurrentCell = notes.Rows[notes.Rows.Count - 1].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
                 Stub.Press(list, "but_cx_Click");
                 Assert.True(list.Controls.Find("but_cx", true)[0].Enabled);
+                // Going back to a listed note leaves rows with no status behind; painting them must not fail.
+                notes.CurrentCell = notes.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                using (var bitmap = new Bitmap(notes.Width, notes.Height))
+                    notes.DrawToBitmap(bitmap, notes.ClientRectangle);
             }
             using (var td = new ixvizo.From.Agent.JXC.Waybill.AddTD { StartPosition = FormStartPosition.CenterScreen })
             {

@@ -92,7 +92,7 @@ namespace ixvizo.From.Dzd
             //已对账Lime，已开发票Aqua，收款中Fuchsia，已结算Red
             if (e.RowIndex < Af02GridView.Rows.Count - 1)
             {
-                string AAF211 = Af02GridView.Rows[e.RowIndex].Cells["AAF211"].Value.ToString();
+                string AAF211 = Convert.ToString(Af02GridView.Rows[e.RowIndex].Cells["AAF211"].Value);
 
                 if (AAF211 == "已对账")
                 {

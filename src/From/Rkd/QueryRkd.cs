@@ -243,7 +243,7 @@ namespace ixvizo.From.Rkd
                 return;
             // Each status maps to one back colour. A status not listed leaves the row's current
             // colour unchanged.
-            String AAF415 = Af04GridView.Rows[e.RowIndex].Cells["AAF415"].Value.ToString();
+            String AAF415 = Convert.ToString(Af04GridView.Rows[e.RowIndex].Cells["AAF415"].Value);
             if (AAF415 == "已撤销")
             {
                 Af04GridView.Rows[e.RowIndex].DefaultCellStyle.BackColor = Color.Yellow;

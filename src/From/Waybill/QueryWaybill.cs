@@ -218,7 +218,7 @@ namespace ixvizo.From.Waybill
 		}
 		private void Af01GridView_RowPrePaint(object sender, DataGridViewRowPrePaintEventArgs e)
 		{
-			// The placeholder row has no bound data, so reading its AAF015 cell would fail.
+			// The placeholder row has no bound data, so it is left uncoloured.
 			if (e.RowIndex >= this.Af01GridView.Rows.Count - 1)
 			{
 				return;
@@ -226,7 +226,7 @@ namespace ixvizo.From.Waybill
 			// The last grid row is the new-row placeholder (AllowUserToAddRows is left at its
 			// default), so it is skipped before its AAF015 cell is read. Statuses outside the six
 			// listed keep whatever back colour the row already has.
-			string text = this.Af01GridView.Rows[e.RowIndex].Cells["AAF015"].Value.ToString();
+			string text = Convert.ToString(this.Af01GridView.Rows[e.RowIndex].Cells["AAF015"].Value);
 			if (text == "已撤销")
 			{
 				this.Af01GridView.Rows[e.RowIndex].DefaultCellStyle.BackColor = Color.Yellow;
