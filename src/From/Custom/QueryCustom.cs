@@ -98,19 +98,9 @@ namespace ixvizo.From.Custom
         /// <param name="e"></param>
         private void CustomDataGrid_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            // Uses the current row's customer number rather than the cell that was clicked, so
-            // double-clicking any column opens the same customer. The blank entry row has none,
-            // and is refused as the edit button refuses it.
-            if (this.CustomDataGrid.CurrentRow == null || this.CustomDataGrid.CurrentRow.Cells["AAC002"].Value == null || this.CustomDataGrid.CurrentRow.Cells["AAC002"].Value.ToString() == "")
-            {
-                MessageBox.Show("请选择要一条记录！");
-                return;
-            }
-            EditCustom editCustom = new EditCustom(CustomDataGrid.CurrentRow.Cells["AAC002"].Value.ToString())
-            {
-                StartPosition = FormStartPosition.CenterScreen
-            };
-            editCustom.ShowDialog();
+            // Opens the current row's customer as the edit button does, which also refuses the
+            // blank entry row.
+            but_Update_Click(sender, e);
         }
 
         /// <summary>

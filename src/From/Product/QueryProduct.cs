@@ -112,19 +112,9 @@ namespace ixvizo.From.Product
         // Gérer l'événement de double clic sur les lignes du tableau DataGridView
         private void ProductGridView_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            // The new-row line or a row with no number is refused, as the edit button refuses it.
-            if (ProductGridView.CurrentRow == null || ProductGridView.CurrentRow.Cells["AAB002"].Value == null || ProductGridView.CurrentRow.Cells["AAB002"].Value.ToString() == "")
-            {
-                MessageBox.Show("请选择要一条记录！");
-                return;
-            }
-            //  Afficher la page pour modifier le produit
-            EditProduct editproduct = new EditProduct(ProductGridView.CurrentRow.Cells["AAB002"].Value.ToString())
-            {
-                StartPosition = FormStartPosition.CenterScreen // Afficher la page au centre de l'écran des ordinateurs
-            };
-            // The selected row's AAB002 value is what identifies the product to the edit dialog.
-            editproduct.ShowDialog(); // Afficher la page en mode dialogue
+            // Opens the current row's product as the edit button does, which also refuses the
+            // new-row line.
+            but_Update_Click(sender, e);
         }
 
         // Gérer l'événement de clic sur le bouton "But_Update"
